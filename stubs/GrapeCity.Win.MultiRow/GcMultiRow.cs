@@ -1,43 +1,70 @@
 // Stand-in for the grid library GrapeCity.Win.MultiRow (not available here): the grid control.
-// It builds one display row per bound item (or RowCount rows) from its template, paints the
-// header sections, the rows and the footer sections stacked from top to bottom with a vertical
-// scroll bar for the rows, and raises the mouse and current-cell events.
+// It builds one display row per bound item (or RowCount rows) from its template and paints the
+// header sections, the rows and the footer sections stacked top to bottom (side by side for a
+// left-to-right template) with a scroll bar for the rows. It raises the paint, mouse and
+// current-cell events, edits a cell in a text or combo box over it, validates what was typed,
+// sorts and filters rows from the header drop-downs, shows cell notes, runs the shortcut keys
+// and opens popups. Printing, zoom, freezing, themes and resizing are left out.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Design;
+using System.Linq;
+using System.Media;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace GrapeCity.Win.MultiRow
 {
     public class GcMultiRow : Control, ISupportInitialize
     {
+        private const int DropDownButtonWidth = 16;
+        private static readonly Size NoteSize = new Size(160, 64);
+
         private Template template;
         private object dataSource;
         private IBindingList boundList;
         private int rowCount;
         private CellPosition currentCellPosition = CellPosition.Empty;
-        private readonly VScrollBar scrollBar = new VScrollBar { Dock = DockStyle.Right };
+        private ScrollBar scrollBar = new VScrollBar { Dock = DockStyle.Right };
+        private ScrollBars scrollBars = ScrollBars.Both;
+        private readonly Dictionary<int, Func<object, bool>> filters = new Dictionary<int, Func<object, bool>>();
+        private readonly ToolTip toolTip = new ToolTip();
+        private Control editor;
+        private Cell editingCell;
+        private Cell hoverCell;
+        private TextBox noteEditor;
+        private int sortedCellIndex = -1;
+        private SortOrder sortedOrder;
 
         public GcMultiRow()
         {
             DoubleBuffered = true;
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.Selectable, true);
             BackColor = SystemColors.AppWorkspace;
-            scrollBar.ValueChanged += (s, e) => Invalidate();
-            Controls.Add(scrollBar);
+            Columns = new ColumnCollection(this);
+            AttachScrollBar();
         }
 
         public event EventHandler<CellEventArgs> CellClick;
         public event EventHandler<CellMouseEventArgs> CellMouseClick;
         public event EventHandler<CellMouseEventArgs> CellMouseDown;
+        public event EventHandler<CellPaintingEventArgs> CellPainting;
         public event EventHandler CurrentCellChanged;
+
+        public static bool UseVerticalUnderLine { get; set; }
 
         public Template Template
         {
             get => template;
-            set { template = value; Rebuild(); }
+            set
+            {
+                EndEdit(false);
+                template = value;
+                Rebuild();
+            }
         }
 
         public object DataSource
@@ -60,10 +87,49 @@ namespace GrapeCity.Win.MultiRow
         }
 
         public bool AllowUserToAddRows { get; set; } = true;
+        public bool AllowUserToDeleteRows { get; set; } = true;
+        public bool AllowUserToResize { get; set; } = true;
+        public bool RestoreValue { get; set; }
+        public string FreezeLeftCellName { get; set; }
+        public string FreezeRightCellName { get; set; }
+        public FreezeLines FreezeLines { get; set; }
+        public Office2007Style ScrollBarOffice2007Style { get; set; }
+        public Office2007Style SplitOffice2007Style { get; set; }
+        public ScrollMode ScrollMode { get; set; }
+        public SizeF TemplateScaleSize { get; set; }
+        public EditMode EditMode { get; set; }
+        public CellStyle DefaultCellStyle { get; } = new CellStyle();
+        public CellStyle AlternatingRowsDefaultCellStyle { get; } = new CellStyle();
+
+        public ScrollBars ScrollBars
+        {
+            get => scrollBars;
+            set { scrollBars = value; UpdateScrollBar(); }
+        }
+
+        private ViewMode viewMode;
+
+        /// <summary>Display and ListBox make the rows read-only; ListBox and Row mark the whole current row.</summary>
+        public ViewMode ViewMode
+        {
+            get => viewMode;
+            set { EndEdit(true); viewMode = value; Invalidate(); }
+        }
+
+        private ShortcutKeyManager shortcutKeyManager = new ShortcutKeyManager();
+
+        [Editor(typeof(ShortcutKeyManagerEditor), typeof(UITypeEditor))]
+        public ShortcutKeyManager ShortcutKeyManager
+        {
+            get => shortcutKeyManager;
+            set => shortcutKeyManager = value ?? new ShortcutKeyManager();
+        }
 
         public RowCollection Rows { get; } = new RowCollection();
         public ColumnHeaderCollection ColumnHeaders { get; } = new ColumnHeaderCollection();
         public ColumnFooterCollection ColumnFooters { get; } = new ColumnFooterCollection();
+        public ColumnCollection Columns { get; }
+        internal HashSet<int> CollapsedColumns { get; } = new HashSet<int>();
 
         public Cell this[int rowIndex, int cellIndex] => Rows[rowIndex].Cells[cellIndex];
 
@@ -73,14 +139,22 @@ namespace GrapeCity.Win.MultiRow
             set
             {
                 if (currentCellPosition.Equals(value)) return;
+                EndEdit(true);
+                Cell current = CellAt(currentCellPosition);
+                if (current != null && current.FailedActions.OfType<FocusProcess>().Any(f => f.PreventFocusLeave)) return;
                 currentCellPosition = value;
                 Invalidate();
                 CurrentCellChanged?.Invoke(this, EventArgs.Empty);
+                if (EditMode == EditMode.EditOnEnter && value.Scope == CellScope.Row && !value.IsEmpty) BeginEdit(false);
             }
         }
 
+        public bool IsCurrentCellNoteInEditMode => noteEditor != null;
+
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
+
+        // ---- rows, columns, sorting and filtering ----
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
@@ -91,60 +165,180 @@ namespace GrapeCity.Win.MultiRow
         /// <summary>Builds the run-time sections anew from the template and the data.</summary>
         private void Rebuild()
         {
+            EndEdit(false);
             Rows.Clear();
             ColumnHeaders.Clear();
             ColumnFooters.Clear();
             if (template != null)
             {
-                foreach (ColumnHeaderSection s in template.ColumnHeaders) ColumnHeaders.Add(s.CloneAs(new ColumnHeader()));
-                foreach (ColumnFooterSection s in template.ColumnFooters) ColumnFooters.Add(s.CloneAs(new ColumnFooter()));
+                foreach (ColumnHeaderSection s in template.ColumnHeaders) ColumnHeaders.Add(Own(s.CloneAs(new ColumnHeader())));
+                foreach (ColumnFooterSection s in template.ColumnFooters) ColumnFooters.Add(Own(s.CloneAs(new ColumnFooter())));
                 IList items = boundList ?? (dataSource == null ? null : ListBindingHelper.GetList(dataSource) as IList);
                 int count = items?.Count ?? rowCount;
                 for (int i = 0; i < count; i++)
                 {
-                    Row row = template.Row.CloneAs(new Row());
+                    Row row = Own(template.Row.CloneAs(new Row()));
                     row.Index = i;
                     row.DataItem = items?[i];
                     foreach (Cell cell in row.Cells) cell.Row = row;
                     Rows.Add(row);
                 }
+                if (sortedCellIndex >= 0) Sort(sortedCellIndex, sortedOrder);
+                ApplyFilters();
             }
             if (currentCellPosition.Scope == CellScope.Row && currentCellPosition.SectionIndex >= Rows.Count)
                 currentCellPosition = CellPosition.Empty;
+            AttachScrollBar();
+            Invalidate();
+        }
+
+        private T Own<T>(T section) where T : Section
+        {
+            section.Grid = this;
+            return section;
+        }
+
+        internal void SetCollapsed(int cellIndex, bool collapsed)
+        {
+            if (collapsed) CollapsedColumns.Add(cellIndex);
+            else CollapsedColumns.Remove(cellIndex);
+            Invalidate();
+        }
+
+        /// <summary>Orders the rows by the value of their cell at cellIndex.</summary>
+        internal void Sort(int cellIndex, SortOrder order)
+        {
+            EndEdit(true);
+            sortedCellIndex = cellIndex;
+            sortedOrder = order;
+            List<Row> sorted = Rows.OrderBy(r => r.Cells[cellIndex].Value, Comparer<object>.Create(CompareValues)).ToList();
+            if (order == SortOrder.Descending) sorted.Reverse();
+            Rows.Clear();
+            for (int i = 0; i < sorted.Count; i++)
+            {
+                sorted[i].Index = i;
+                Rows.Add(sorted[i]);
+            }
+            Invalidate();
+        }
+
+        private static int CompareValues(object a, object b)
+        {
+            if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
+            if (a.GetType() == b.GetType() && a is IComparable c) return c.CompareTo(b);
+            decimal? x = SummaryCell.Number(a), y = SummaryCell.Number(b);
+            return x.HasValue && y.HasValue ? x.Value.CompareTo(y.Value) : string.CompareOrdinal(a.ToString(), b.ToString());
+        }
+
+        /// <summary>Hides the rows whose value at cellIndex fails the filter; a null filter shows them again.</summary>
+        internal void SetFilter(int cellIndex, Func<object, bool> filter)
+        {
+            EndEdit(true);
+            if (filter == null) filters.Remove(cellIndex);
+            else filters[cellIndex] = filter;
+            ApplyFilters();
             UpdateScrollBar();
             Invalidate();
         }
 
+        private void ApplyFilters()
+        {
+            foreach (Row row in Rows) row.Visible = filters.All(f => f.Value(row.Cells[f.Key].Value));
+        }
+
+        /// <summary>The distinct values of the cell at cellIndex over the rows, in order, with their text.</summary>
+        internal IEnumerable<FilterTreeNodeEntry> DistinctValues(int cellIndex)
+        {
+            return Rows.Select(r => r.Cells[cellIndex]).GroupBy(c => c.Value).OrderBy(g => g.Key, Comparer<object>.Create(CompareValues))
+                .Select(g => new FilterTreeNodeEntry(g.Key, g.Key == null ? "(Blanks)" : g.First().FormatValue(g.Key, null)));
+        }
+
+        /// <summary>The row cell that a column header cell sorts or filters by: the one named or indexed, else the one below it.</summary>
+        private int TargetCellIndex(ColumnHeaderCell header)
+        {
+            if (!string.IsNullOrEmpty(header.SortCellName) && header.DropDownList == null && header.DropDownContextMenuStrip == null)
+                return IndexOf(header.SortCellName);
+            if (!string.IsNullOrEmpty(header.FilterCellName)) return IndexOf(header.FilterCellName);
+            if (header.FilterCellIndex >= 0) return header.FilterCellIndex;
+            int middle = header.Location.X + header.Size.Width / 2;
+            return template.Row.Cells.IndexOf(template.Row.Cells.FirstOrDefault(c => c.Location.X <= middle && middle < c.Location.X + c.Size.Width && !(c is HeaderCell)));
+        }
+
+        private int IndexOf(string cellName) => template.Row.Cells.IndexOf(template.Row.Cells[cellName]);
+
         // ---- layout ----
 
-        private int HeadersHeight { get { int h = 0; foreach (Section s in ColumnHeaders) h += s.Height; return h; } }
-        private int FootersHeight { get { int h = 0; foreach (Section s in ColumnFooters) h += s.Height; return h; } }
-        private int RowsAreaHeight => Math.Max(0, ClientSize.Height - HeadersHeight - FootersHeight);
+        private bool LeftToRight => template != null && template.IsLeftToRight;
+        private int Extent(Section s) => LeftToRight ? s.Width : s.Height;
+        private int HeadersExtent => ColumnHeaders.Sum(Extent);
+        private int FootersExtent => ColumnFooters.Sum(Extent);
+        private int ClientExtent => LeftToRight ? ClientSize.Width : ClientSize.Height;
+        private int RowsAreaExtent => Math.Max(0, ClientExtent - HeadersExtent - FootersExtent);
+        private int ScrollValue => scrollBar.Visible ? scrollBar.Value : 0;
+
+        private Rectangle RowsArea => LeftToRight
+            ? new Rectangle(HeadersExtent, 0, RowsAreaExtent, ClientSize.Height)
+            : new Rectangle(0, HeadersExtent, ClientSize.Width, RowsAreaExtent);
+
+        private void AttachScrollBar()
+        {
+            bool horizontal = LeftToRight;
+            if (horizontal != scrollBar is HScrollBar)
+            {
+                Controls.Remove(scrollBar);
+                scrollBar.Dispose();
+                scrollBar = horizontal ? (ScrollBar)new HScrollBar { Dock = DockStyle.Bottom } : new VScrollBar { Dock = DockStyle.Right };
+            }
+            if (!Controls.Contains(scrollBar))
+            {
+                scrollBar.ValueChanged += (s, e) => { EndEdit(true); Invalidate(); };
+                Controls.Add(scrollBar);
+            }
+            UpdateScrollBar();
+        }
 
         private void UpdateScrollBar()
         {
-            int total = 0;
-            foreach (Row r in Rows) total += r.Height;
+            int total = Rows.Where(r => r.Visible).Sum(Extent);
+            scrollBar.Visible = scrollBars != ScrollBars.None;
             scrollBar.Maximum = Math.Max(0, total);
-            scrollBar.LargeChange = Math.Max(1, RowsAreaHeight);
-            scrollBar.SmallChange = template == null ? 1 : Math.Max(1, template.Row.Height);
+            scrollBar.LargeChange = Math.Max(1, RowsAreaExtent);
+            scrollBar.SmallChange = template == null ? 1 : Math.Max(1, Extent(template.Row));
             scrollBar.Value = Math.Min(scrollBar.Value, Math.Max(0, scrollBar.Maximum - scrollBar.LargeChange + 1));
         }
 
-        /// <summary>Each section on screen with its top, in painting order: headers, rows, footers.</summary>
-        private IEnumerable<KeyValuePair<Section, int>> VisibleSections()
+        /// <summary>Each section on screen with its origin, in painting order: headers, rows, footers.</summary>
+        private IEnumerable<KeyValuePair<Section, Point>> VisibleSections()
         {
-            int y = 0;
-            foreach (Section s in ColumnHeaders) { yield return new KeyValuePair<Section, int>(s, y); y += s.Height; }
-            int top = y, bottom = y + RowsAreaHeight;
-            y = top - scrollBar.Value;
-            foreach (Row r in Rows)
+            Func<int, Point> at = offset => LeftToRight ? new Point(offset, 0) : new Point(0, offset);
+            int pos = 0;
+            foreach (Section s in ColumnHeaders) { yield return new KeyValuePair<Section, Point>(s, at(pos)); pos += Extent(s); }
+            int start = pos, end = pos + RowsAreaExtent;
+            pos = start - ScrollValue;
+            foreach (Row r in Rows.Where(r => r.Visible))
             {
-                if (y + r.Height > top && y < bottom) yield return new KeyValuePair<Section, int>(r, y);
-                y += r.Height;
+                if (pos + Extent(r) > start && pos < end) yield return new KeyValuePair<Section, Point>(r, at(pos));
+                pos += Extent(r);
             }
-            y = bottom;
-            foreach (Section s in ColumnFooters) { yield return new KeyValuePair<Section, int>(s, y); y += s.Height; }
+            pos = end;
+            foreach (Section s in ColumnFooters) { yield return new KeyValuePair<Section, Point>(s, at(pos)); pos += Extent(s); }
+        }
+
+        private Rectangle BoundsOf(Cell cell)
+        {
+            foreach (KeyValuePair<Section, Point> s in VisibleSections())
+                if (s.Key == cell.Section) return new Rectangle(cell.Location.X + s.Value.X, cell.Location.Y + s.Value.Y, cell.Size.Width, cell.Size.Height);
+            return Rectangle.Empty;
+        }
+
+        /// <summary>Whether the cell is hidden: invisible, collapsed, or in (or over) a collapsed column.</summary>
+        private bool IsHidden(Cell cell)
+        {
+            if (!cell.Visible || cell.IsCollapsed) return true;
+            if (CollapsedColumns.Count == 0) return false;
+            if (cell.Section is Row) return CollapsedColumns.Contains(cell.CellIndex);
+            return CollapsedColumns.Where(i => i < template.Row.Cells.Count).Select(i => template.Row.Cells[i])
+                .Any(c => c.Location.X <= cell.Location.X && cell.Location.X + cell.Size.Width <= c.Location.X + c.Size.Width);
         }
 
         private CellPosition PositionOf(Cell cell)
@@ -154,14 +348,25 @@ namespace GrapeCity.Win.MultiRow
             return new CellPosition(CellScope.ColumnHeader, ColumnHeaders.IndexOf((ColumnHeader)cell.Section), cell.CellIndex);
         }
 
+        private Cell CellAt(CellPosition position)
+        {
+            if (position.IsEmpty) return null;
+            IList<Section> sections = position.Scope == CellScope.Row ? Rows.Cast<Section>().ToList()
+                : position.Scope == CellScope.ColumnHeader ? ColumnHeaders.Cast<Section>().ToList() : ColumnFooters.Cast<Section>().ToList();
+            if (position.SectionIndex < 0 || position.SectionIndex >= sections.Count) return null;
+            CellCollection cells = sections[position.SectionIndex].Cells;
+            return position.CellIndex >= 0 && position.CellIndex < cells.Count ? cells[position.CellIndex] : null;
+        }
+
         private Cell CellAt(Point p, out Rectangle bounds)
         {
-            foreach (KeyValuePair<Section, int> s in VisibleSections())
+            foreach (KeyValuePair<Section, Point> s in VisibleSections().Reverse())
             {
+                if (s.Key is Row && !RowsArea.Contains(p)) continue;
                 foreach (Cell cell in s.Key.Cells)
                 {
-                    bounds = new Rectangle(cell.Location.X, cell.Location.Y + s.Value, cell.Size.Width, cell.Size.Height);
-                    if (cell.Visible && bounds.Contains(p)) return cell;
+                    bounds = new Rectangle(cell.Location.X + s.Value.X, cell.Location.Y + s.Value.Y, cell.Size.Width, cell.Size.Height);
+                    if (!IsHidden(cell) && bounds.Contains(p)) return cell;
                 }
             }
             bounds = Rectangle.Empty;
@@ -178,68 +383,351 @@ namespace GrapeCity.Win.MultiRow
                 case Row row:
                     return new[] { cell.Style,
                         header ? template.Row.DefaultHeaderCellStyle : template.Row.DefaultCellStyle,
+                        !header && row.Index % 2 == 1 ? AlternatingRowsDefaultCellStyle : null,
                         !header && row.Index % 2 == 1 ? template.AlternatingRowsDefaultCellStyle : null,
                         header ? template.RowsDefaultHeaderCellStyle : template.RowsDefaultCellStyle,
-                        template.DefaultCellStyle };
+                        DefaultCellStyle, template.DefaultCellStyle };
                 case ColumnFooter _:
                     return new[] { cell.Style,
                         header ? template.ColumnFootersDefaultHeaderCellStyle : template.ColumnFootersDefaultCellStyle,
-                        template.DefaultCellStyle };
+                        DefaultCellStyle, template.DefaultCellStyle };
                 default:
                     int index = ColumnHeaders.IndexOf((ColumnHeader)cell.Section);
                     return new[] { cell.Style,
                         header && index < template.ColumnHeaders.Count ? template.ColumnHeaders[index].DefaultHeaderCellStyle : null,
                         header ? template.ColumnHeadersDefaultHeaderCellStyle : template.ColumnHeadersDefaultCellStyle,
-                        template.DefaultCellStyle };
+                        DefaultCellStyle, template.DefaultCellStyle };
             }
+        }
+
+        private T Resolve<T>(Cell cell, string name, T fallback) => CellStyle.Resolve(name, fallback, template.NamedCellStyles, StyleChain(cell));
+
+        private bool IsSelected(Cell cell)
+        {
+            if (currentCellPosition.IsEmpty || viewMode == ViewMode.Display || !(cell.Section is Row row)) return false;
+            if (viewMode == ViewMode.ListBox || viewMode == ViewMode.Row) return currentCellPosition.Scope == CellScope.Row && currentCellPosition.SectionIndex == row.Index;
+            return PositionOf(cell).Equals(currentCellPosition);
         }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             if (template == null) return;
-            int rowsTop = HeadersHeight, rowsBottom = rowsTop + RowsAreaHeight;
-            foreach (KeyValuePair<Section, int> s in VisibleSections())
+            List<KeyValuePair<Cell, Rectangle>> painted = new List<KeyValuePair<Cell, Rectangle>>();
+            foreach (KeyValuePair<Section, Point> s in VisibleSections())
             {
-                bool isRow = s.Key is Row;
-                e.Graphics.SetClip(isRow ? new Rectangle(0, rowsTop, ClientSize.Width, rowsBottom - rowsTop) : ClientRectangle);
+                e.Graphics.SetClip(s.Key is Row ? RowsArea : ClientRectangle);
+                Rectangle area = new Rectangle(s.Value, new Size(s.Key.Width, s.Key.Height));
+                if (!s.Key.BackColor.IsEmpty) using (Brush brush = new SolidBrush(s.Key.BackColor)) e.Graphics.FillRectangle(brush, area);
                 foreach (Cell cell in s.Key.Cells)
                 {
-                    if (!cell.Visible) continue;
-                    Rectangle bounds = new Rectangle(cell.Location.X, cell.Location.Y + s.Value, cell.Size.Width, cell.Size.Height);
+                    if (IsHidden(cell)) continue;
+                    Rectangle bounds = new Rectangle(cell.Location.X + s.Value.X, cell.Location.Y + s.Value.Y, cell.Size.Width, cell.Size.Height);
                     PaintCell(e.Graphics, cell, bounds);
+                    painted.Add(new KeyValuePair<Cell, Rectangle>(cell, bounds));
                 }
+                s.Key.Border?.Draw(e.Graphics, area);
             }
             e.Graphics.ResetClip();
+            foreach (KeyValuePair<Cell, Rectangle> p in painted)
+            {
+                CellNote note = p.Key.Note;
+                if (note != null && (note.DisplayMode == CellNoteDisplayMode.AlwaysShown || p.Key == hoverCell)) PaintNote(e.Graphics, note, p.Value);
+            }
         }
 
         private void PaintCell(Graphics g, Cell cell, Rectangle bounds)
         {
-            CellStyle[] chain = StyleChain(cell);
-            Color back = CellStyle.Resolve("BackColor", cell is HeaderCell ? SystemColors.Control : SystemColors.Window, chain);
-            Color fore = CellStyle.Resolve("ForeColor", SystemColors.ControlText, chain);
-            Font font = CellStyle.Resolve("Font", Font, chain);
-            MultiRowContentAlignment align = CellStyle.Resolve("TextAlign", MultiRowContentAlignment.MiddleLeft, chain);
-            using (Brush brush = new SolidBrush(back)) g.FillRectangle(brush, bounds);
-            string text = cell.FormatValue(cell.Value, CellStyle.Resolve<string>("Format", null, chain));
-            using (Brush brush = new SolidBrush(fore))
-            using (StringFormat format = ToStringFormat(align))
-                g.DrawString(text, font, brush, Rectangle.Inflate(bounds, -2, 0), format);
-            g.DrawRectangle(SystemPens.ControlDark, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
-            if (!currentCellPosition.IsEmpty && PositionOf(cell).Equals(currentCellPosition))
+            CellStyle resolved = new CellStyle
             {
-                using (Pen pen = new Pen(SystemColors.Highlight, 2))
-                    g.DrawRectangle(pen, bounds.X + 1, bounds.Y + 1, bounds.Width - 2, bounds.Height - 2);
+                Font = Resolve(cell, "Font", Font),
+                ForeColor = Resolve(cell, "ForeColor", SystemColors.ControlText),
+                BackColor = BackColorOf(cell),
+            };
+            object value = cell.Value;
+            CellPaintingEventArgs args = new CellPaintingEventArgs(PositionOf(cell), cell.Name, g, bounds, resolved, value,
+                r => PaintBackground(g, cell, r), r => PaintBorder(g, cell, r));
+            CellPainting?.Invoke(this, args);
+            if (!args.Handled)
+            {
+                PaintBackground(g, cell, bounds);
+                if (!(cell is ColumnHeaderCell h && h.HasDropDown)) PaintContent(g, cell, bounds, resolved, value);
+                else PaintContent(g, cell, new Rectangle(bounds.X, bounds.Y, bounds.Width - DropDownButtonWidth, bounds.Height), resolved, value);
+                PaintBorder(g, cell, bounds);
+            }
+            if (cell is ColumnHeaderCell header && header.HasDropDown)
+            {
+                Rectangle button = new Rectangle(bounds.Right - DropDownButtonWidth, bounds.Y + 2, DropDownButtonWidth - 2, bounds.Height - 4);
+                ControlPaint.DrawComboButton(g, button, ButtonState.Flat);
+            }
+            if (IsSelected(cell) && viewMode == ViewMode.Default)
+                using (Pen pen = new Pen(SystemColors.Highlight, 2)) g.DrawRectangle(pen, bounds.X + 1, bounds.Y + 1, bounds.Width - 2, bounds.Height - 2);
+            PaintValidation(g, cell, bounds);
+            if (cell.Note != null) g.FillPolygon(Brushes.Red, new[] { new Point(bounds.Right - 6, bounds.Y), new Point(bounds.Right, bounds.Y), new Point(bounds.Right, bounds.Y + 6) });
+        }
+
+        private Color BackColorOf(Cell cell)
+        {
+            CellStyleNotify invalid = cell.FailedActions.OfType<CellStyleNotify>().FirstOrDefault();
+            if (invalid?.InvalidCellStyle != null && !invalid.InvalidCellStyle.BackColor.IsEmpty) return invalid.InvalidCellStyle.BackColor;
+            if (IsSelected(cell) && viewMode != ViewMode.Default) return Resolve(cell, "SelectionBackColor", SystemColors.Highlight);
+            Color back = Resolve(cell, "BackColor", Color.Empty);
+            if (!back.IsEmpty) return back;
+            Color[] gradient = Resolve<GradientEffect>(cell, "BackgroundGradientEffect", null)?.Colors ?? Resolve<Color[]>(cell, "GradientColors", null);
+            if (gradient != null && gradient.Length > 0) return gradient[0];
+            return cell is HeaderCell ? SystemColors.Control : SystemColors.Window;
+        }
+
+        private void PaintBackground(Graphics g, Cell cell, Rectangle bounds)
+        {
+            using (Brush brush = new SolidBrush(BackColorOf(cell))) g.FillRectangle(brush, bounds);
+        }
+
+        private void PaintBorder(Graphics g, Cell cell, Rectangle bounds)
+        {
+            BorderBase border = Resolve<BorderBase>(cell, "Border", null);
+            if (border != null) border.Draw(g, bounds);
+            else g.DrawRectangle(SystemPens.ControlDark, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+        }
+
+        private void PaintContent(Graphics g, Cell cell, Rectangle bounds, CellStyle resolved, object value)
+        {
+            Image image = Resolve<Image>(cell, "Image", null);
+            if (image != null) g.DrawImage(image, bounds.X + 2, bounds.Y + (bounds.Height - image.Height) / 2, image.Width, image.Height);
+            Color fore = IsSelected(cell) && viewMode != ViewMode.Default ? Resolve(cell, "SelectionForeColor", SystemColors.HighlightText) : resolved.ForeColor;
+            string text = cell.FormatValue(value, Resolve<string>(cell, "Format", null));
+            using (StringFormat format = ToStringFormat(Resolve(cell, "TextAlign", MultiRowContentAlignment.MiddleLeft),
+                Resolve(cell, "WordWrap", MultiRowTriState.Default) == MultiRowTriState.True || Resolve(cell, "Multiline", MultiRowTriState.Default) == MultiRowTriState.True))
+                cell.PaintContent(g, image == null ? bounds : new Rectangle(bounds.X + image.Width + 2, bounds.Y, Math.Max(0, bounds.Width - image.Width - 2), bounds.Height), text, resolved.Font, fore, format);
+        }
+
+        private void PaintValidation(Graphics g, Cell cell, Rectangle bounds)
+        {
+            if (cell.FailedActions.OfType<LineNotify>().Any())
+                using (Pen pen = new Pen(Color.Red, 2)) g.DrawLine(pen, bounds.X + 2, bounds.Bottom - 2, bounds.Right - 2, bounds.Bottom - 2);
+            if (cell.FailedActions.OfType<IconNotify>().Any())
+            {
+                Rectangle icon = new Rectangle(bounds.Right - 16, bounds.Y + (bounds.Height - 14) / 2, 14, 14);
+                g.FillEllipse(Brushes.Red, icon);
+                using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+                using (Font bold = new Font(Font, FontStyle.Bold))
+                    g.DrawString("!", bold, Brushes.White, icon, center);
             }
         }
 
-        private static StringFormat ToStringFormat(MultiRowContentAlignment align)
+        private void PaintNote(Graphics g, CellNote note, Rectangle cellBounds)
         {
-            StringFormat format = new StringFormat { Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap };
+            Rectangle box = new Rectangle(new Point(cellBounds.Right + 6, cellBounds.Y), NoteSize);
+            g.FillRectangle(Brushes.LightYellow, box);
+            g.DrawRectangle(Pens.Gray, box);
+            g.DrawString(note.Text ?? "", Font, Brushes.Black, Rectangle.Inflate(box, -3, -3));
+        }
+
+        private static StringFormat ToStringFormat(MultiRowContentAlignment align, bool wrap)
+        {
+            StringFormat format = new StringFormat { Trimming = StringTrimming.EllipsisCharacter };
+            if (!wrap) format.FormatFlags = StringFormatFlags.NoWrap;
             string name = align.ToString();
             format.LineAlignment = name.StartsWith("Top") ? StringAlignment.Near : name.StartsWith("Bottom") ? StringAlignment.Far : StringAlignment.Center;
             format.Alignment = name.EndsWith("Left") ? StringAlignment.Near : name.EndsWith("Right") ? StringAlignment.Far : StringAlignment.Center;
             return format;
+        }
+
+        // ---- editing and validation ----
+
+        /// <summary>Puts the current cell into edit: a combo box for a combo box cell, else a text box over it.</summary>
+        public bool BeginEdit(bool selectAll)
+        {
+            Cell cell = CellAt(currentCellPosition);
+            if (editor != null || cell == null || !(cell.Section is Row) || cell.ReadOnly || cell is HeaderCell || cell is SummaryCell
+                || cell is CheckBoxCell || cell is ButtonCell || cell is PopupCell || cell is LabelCell || cell is ShapeCell
+                || viewMode == ViewMode.Display || viewMode == ViewMode.ListBox) return false;
+            Rectangle bounds = BoundsOf(cell);
+            if (bounds.IsEmpty) return false;
+            if (cell is ComboBoxCell combo && (combo.Items.Count > 0 || combo.DataSource != null))
+            {
+                ComboBox box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+                if (combo.DataSource != null)
+                {
+                    box.DataSource = combo.DataSource;
+                    box.DisplayMember = combo.DisplayMember;
+                    box.ValueMember = combo.ValueMember;
+                }
+                else
+                {
+                    box.Items.AddRange(combo.Items.ToArray());
+                }
+                editor = box;
+            }
+            else
+            {
+                editor = new TextBox { Text = Convert.ToString(cell.Value), BorderStyle = BorderStyle.None };
+            }
+            editingCell = cell;
+            editor.Bounds = Rectangle.Inflate(bounds, -1, -1);
+            editor.Font = Resolve(cell, "Font", Font);
+            editor.KeyDown += Editor_KeyDown;
+            Controls.Add(editor);
+            if (editor is ComboBox list)
+            {
+                if (UsesValueMember(cell) && cell.Value != null) list.SelectedValue = cell.Value;
+                else list.SelectedItem = cell.Value;
+            }
+            editor.Focus();
+            if (editor is TextBox text)
+            {
+                if (selectAll) text.SelectAll();
+                else text.SelectionStart = text.TextLength;
+            }
+            editor.Leave += (s, e) => EndEdit(true);
+            return true;
+        }
+
+        private static bool UsesValueMember(Cell cell) => cell is ComboBoxCell c && c.DataSource != null && !string.IsNullOrEmpty(c.ValueMember);
+
+        private void Editor_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)
+            {
+                e.SuppressKeyPress = true;
+                EndEdit(e.KeyCode == Keys.Enter);
+                Focus();
+            }
+        }
+
+        /// <summary>Leaves edit, keeping the typed value (parsed to the cell's value type) or not, then validates the cell.</summary>
+        internal void EndEdit(bool commit)
+        {
+            if (editor == null) return;
+            Control closing = editor;
+            Cell cell = editingCell;
+            editor = null;
+            editingCell = null;
+            if (commit)
+            {
+                object typed = closing is ComboBox box ? (UsesValueMember(cell) ? box.SelectedValue : box.SelectedItem) : ParseValue(cell, closing.Text);
+                if (!(typed is Exception)) cell.Value = typed;
+            }
+            Controls.Remove(closing);
+            closing.Dispose();
+            Validate(cell, commit ? ValidateReasons.EndEdit | ValidateReasons.CellValidating | ValidateReasons.EditedFormattedValueChanged : ValidateReasons.CancelEdit);
+            Invalidate();
+        }
+
+        /// <summary>The text as the cell's value type: its bound column's, its current value's, or the cell kind's; an exception when it can't be read so.</summary>
+        private static object ParseValue(Cell cell, string text)
+        {
+            if (text.Length == 0) return null;
+            Type type = cell.Row?.DataItem != null && !string.IsNullOrEmpty(cell.DataField)
+                ? TypeDescriptor.GetProperties(cell.Row.DataItem).Find(cell.DataField, true)?.PropertyType
+                : cell is NumericUpDownCell ? typeof(decimal) : cell is DateTimePickerCell ? typeof(DateTime) : cell.Value?.GetType();
+            if (type == null || type == typeof(string) || type == typeof(object)) return text;
+            try
+            {
+                return Convert.ChangeType(text, type);
+            }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
+            {
+                return e;
+            }
+        }
+
+        private void Validate(Cell cell, ValidateReasons reasons)
+        {
+            CellValidator failed = cell.Validators.FirstOrDefault(v => !v.IsValid(cell, cell.Value));
+            cell.FailedActions = failed == null ? new List<CellValidateAction>() : failed.Actions.Where(a => (a.DoActionReason & reasons) != ValidateReasons.None).ToList();
+            if (cell.FailedActions.OfType<SoundNotify>().Any()) SystemSounds.Beep.Play();
+            Invalidate();
+        }
+
+        // ---- notes ----
+
+        public Dictionary<CellPosition, CellNote> GetAllCellNotes()
+        {
+            Dictionary<CellPosition, CellNote> notes = new Dictionary<CellPosition, CellNote>();
+            foreach (Section s in ColumnHeaders.Cast<Section>().Concat(Rows).Concat(ColumnFooters))
+                foreach (Cell cell in s.Cells.Where(c => c.Note != null)) notes[PositionOf(cell)] = cell.Note;
+            return notes;
+        }
+
+        /// <summary>Opens a text box over the note of the cell at the position; leaving it keeps the text.</summary>
+        public void BeginEditCellNote(CellPosition position)
+        {
+            Cell cell = CellAt(position);
+            if (cell?.Note == null || noteEditor != null) return;
+            Rectangle bounds = BoundsOf(cell);
+            noteEditor = new TextBox { Multiline = true, Text = cell.Note.Text, Bounds = new Rectangle(new Point(bounds.Right + 6, bounds.Y), NoteSize), BackColor = Color.LightYellow };
+            noteEditor.Leave += (s, e) =>
+            {
+                TextBox closing = noteEditor;
+                noteEditor = null;
+                cell.Note.Text = closing.Text;
+                Controls.Remove(closing);
+                closing.Dispose();
+                Invalidate();
+            };
+            Controls.Add(noteEditor);
+            noteEditor.Focus();
+            noteEditor.SelectionStart = noteEditor.TextLength;
+        }
+
+        // ---- keys ----
+
+        /// <summary>Moves the current cell by rows (among the visible rows) or by cells (among the row's selectable cells, left to right).</summary>
+        internal void MoveCurrentCell(int rows, int cells)
+        {
+            if (Rows.Count == 0) return;
+            CellPosition position = currentCellPosition.IsEmpty || currentCellPosition.Scope != CellScope.Row ? new CellPosition(0, FirstSelectable(Rows[0])) : currentCellPosition;
+            List<Row> visible = Rows.Where(r => r.Visible).ToList();
+            int rowAt = Math.Max(0, visible.FindIndex(r => r.Index == position.SectionIndex));
+            Row row = visible[Math.Max(0, Math.Min(visible.Count - 1, rowAt + rows))];
+            List<Cell> order = row.Cells.Where(c => c.Selectable && !IsHidden(c) && !(c is HeaderCell)).OrderBy(c => c.Location.Y).ThenBy(c => c.Location.X).ToList();
+            int cellAt = order.FindIndex(c => c.CellIndex == position.CellIndex);
+            Cell target = order.Count == 0 ? null : order[Math.Max(0, Math.Min(order.Count - 1, cellAt + cells))];
+            if (target != null) CurrentCellPosition = new CellPosition(row.Index, target.CellIndex);
+            ScrollIntoView(row);
+        }
+
+        private static int FirstSelectable(Row row) => row.Cells.FirstOrDefault(c => c.Selectable && !(c is HeaderCell))?.CellIndex ?? 0;
+
+        private void ScrollIntoView(Row row)
+        {
+            int start = Rows.Where(r => r.Visible).TakeWhile(r => r != row).Sum(Extent);
+            if (start < scrollBar.Value) scrollBar.Value = start;
+            else if (start + Extent(row) > scrollBar.Value + RowsAreaExtent)
+                scrollBar.Value = Math.Min(Math.Max(0, scrollBar.Maximum - scrollBar.LargeChange + 1), start + Extent(row) - RowsAreaExtent);
+        }
+
+        protected override bool IsInputKey(Keys keyData)
+        {
+            return shortcutKeyManager.Actions.ContainsKey(keyData) || keyData == Keys.F2 || base.IsInputKey(keyData);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (editor != null) return;
+            if (shortcutKeyManager.Actions.TryGetValue(e.KeyData, out GridAction action))
+            {
+                action.Execute(this);
+                e.Handled = true;
+            }
+            else if (e.KeyCode == Keys.F2 && EditMode != EditMode.EditProgrammatically)
+            {
+                BeginEdit(false);
+            }
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (editor != null || char.IsControl(e.KeyChar)) return;
+            if ((EditMode == EditMode.EditOnKeystrokeOrShortcutKey || EditMode == EditMode.EditOnEnter) && BeginEdit(false) && editor is TextBox text)
+            {
+                text.Text = e.KeyChar.ToString();
+                text.SelectionStart = 1;
+                e.Handled = true;
+            }
         }
 
         // ---- mouse ----
@@ -257,15 +745,62 @@ namespace GrapeCity.Win.MultiRow
             scrollBar.Value = Math.Max(0, Math.Min(value, Math.Max(0, scrollBar.Maximum - scrollBar.LargeChange + 1)));
         }
 
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            Cell cell = CellAt(e.Location, out _);
+            if (cell == hoverCell) return;
+            hoverCell = cell;
+            string tip = cell?.FailedActions.OfType<TipNotify>().Select(t => t.ToolTipText).FirstOrDefault()
+                ?? cell?.FailedActions.OfType<IconNotify>().Select(t => t.IconTip).FirstOrDefault()
+                ?? cell?.ToolTipText;
+            toolTip.SetToolTip(this, tip);
+            Invalidate();
+        }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            Focus();
-            Cell cell = CellAt(e.Location, out _);
+            if (editor == null && noteEditor == null) Focus();
+            Cell cell = CellAt(e.Location, out Rectangle bounds);
             if (cell == null) return;
             CellPosition position = PositionOf(cell);
-            if (cell.Selectable && !(cell is HeaderCell)) CurrentCellPosition = position;
+            if (cell is ColumnHeaderCell header && e.Button == MouseButtons.Left)
+            {
+                HeaderClick(header, bounds, e.Location);
+            }
+            else if (cell.Selectable && !(cell is HeaderCell) && cell.Section is Row)
+            {
+                CurrentCellPosition = position;
+            }
             CellMouseDown?.Invoke(this, MouseArgs(cell, position, e));
+        }
+
+        /// <summary>A click at the drop-down button shows the header's list or menu; elsewhere a sorting header sorts its rows.</summary>
+        private void HeaderClick(ColumnHeaderCell header, Rectangle bounds, Point location)
+        {
+            int target = TargetCellIndex(header);
+            if (target < 0) return;
+            if (header.HasDropDown && location.X >= bounds.Right - DropDownButtonWidth)
+            {
+                HeaderTarget context = new HeaderTarget(this, target);
+                Point below = new Point(bounds.Left, bounds.Bottom);
+                if (header.DropDownContextMenuStrip != null)
+                {
+                    header.DropDownContextMenuStrip.Show(context, this, below);
+                }
+                else
+                {
+                    ContextMenuStrip menu = new ContextMenuStrip();
+                    foreach (HeaderDropDownItem item in header.DropDownList.Items) menu.Items.AddRange(item.MenuItems(context).ToArray());
+                    menu.Closed += (s, e) => BeginInvoke(new Action(menu.Dispose));
+                    menu.Show(this, below);
+                }
+            }
+            else if (!header.HasDropDown && (header.SortModeSet.HasValue || !string.IsNullOrEmpty(header.SortCellName)))
+            {
+                Sort(target, sortedCellIndex == target && sortedOrder == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending);
+            }
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
@@ -274,8 +809,40 @@ namespace GrapeCity.Win.MultiRow
             Cell cell = CellAt(e.Location, out _);
             if (cell == null) return;
             CellPosition position = PositionOf(cell);
+            if (e.Button == MouseButtons.Left && cell.Section is Row && !cell.ReadOnly && viewMode != ViewMode.Display && viewMode != ViewMode.ListBox)
+            {
+                if (cell is CheckBoxCell check)
+                {
+                    check.Value = check.Checked ? check.FalseValue : check.TrueValue;
+                    Invalidate();
+                }
+                else if (cell is PopupCell popup)
+                {
+                    OpenPopup(popup);
+                }
+            }
             CellClick?.Invoke(this, new CellEventArgs(position.Scope, position.SectionIndex, position.CellIndex, cell.Name));
             CellMouseClick?.Invoke(this, MouseArgs(cell, position, e));
+        }
+
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            if (EditMode != EditMode.EditProgrammatically && CellAt(e.Location, out _) is Cell cell && cell.Section is Row) BeginEdit(false);
+        }
+
+        /// <summary>Opens the cell's popup, a common dialog or a form of the type given; on OK the member PopupValueMember names becomes the value.</summary>
+        private static void OpenPopup(PopupCell cell)
+        {
+            object popup = cell.Popup is Type type ? Activator.CreateInstance(type) : cell.Popup;
+            if (popup is ColorDialog colors && cell.Value is Color color) colors.Color = color;
+            DialogResult result = popup is CommonDialog dialog ? dialog.ShowDialog() : popup is Form form ? form.ShowDialog() : DialogResult.None;
+            if (result == DialogResult.OK && !string.IsNullOrEmpty(cell.PopupValueMember))
+            {
+                MemberInfo member = popup.GetType().GetMember(cell.PopupValueMember, BindingFlags.Public | BindingFlags.Instance).FirstOrDefault();
+                cell.Value = member is PropertyInfo p ? p.GetValue(popup) : (member as FieldInfo)?.GetValue(popup);
+            }
+            if (cell.Popup is Type) (popup as IDisposable)?.Dispose();
         }
 
         private static CellMouseEventArgs MouseArgs(Cell cell, CellPosition position, MouseEventArgs e)

@@ -10,6 +10,8 @@ namespace GrapeCity.Win.MultiRow
     public class Row : Section
     {
         public int Index { get; internal set; }
+        /// <summary>False while a header filter hides the row.</summary>
+        public bool Visible { get; internal set; } = true;
         /// <summary>The bound item (a DataRowView, say); null when the grid is unbound.</summary>
         internal object DataItem { get; set; }
     }
@@ -21,6 +23,36 @@ namespace GrapeCity.Win.MultiRow
     public class RowCollection : Collection<Row> { }
 
     public class ColumnHeaderCollection : Collection<ColumnHeader> { }
+
+    /// <summary>Column i: row cell i and the header and footer cells above and below it.</summary>
+    public class Column
+    {
+        private readonly GcMultiRow grid;
+
+        internal Column(GcMultiRow grid, int index)
+        {
+            this.grid = grid;
+            Index = index;
+        }
+
+        public int Index { get; }
+        public bool IsCollapsed => grid.CollapsedColumns.Contains(Index);
+
+        public void Collapse() => grid.SetCollapsed(Index, true);
+        public void Expand() => grid.SetCollapsed(Index, false);
+    }
+
+    public class ColumnCollection
+    {
+        private readonly GcMultiRow grid;
+
+        internal ColumnCollection(GcMultiRow grid)
+        {
+            this.grid = grid;
+        }
+
+        public Column this[int index] => new Column(grid, index);
+    }
 
     public class ColumnFooterCollection : Collection<ColumnFooter> { }
 
@@ -59,7 +91,35 @@ namespace GrapeCity.Win.MultiRow
         public int SectionIndex { get; }
         public int CellIndex { get; }
         public string CellName { get; }
-        public int RowIndex => Scope == CellScope.Row ? SectionIndex : -1;
+    }
+
+    public class CellPaintingEventArgs : CellEventArgs
+    {
+        private readonly Action<Rectangle> paintBackground, paintBorder;
+
+        internal CellPaintingEventArgs(CellPosition position, string cellName, Graphics graphics, Rectangle cellBounds, CellStyle cellStyle, object value,
+            Action<Rectangle> paintBackground, Action<Rectangle> paintBorder)
+            : base(position.Scope, position.SectionIndex, position.CellIndex, cellName)
+        {
+            Graphics = graphics;
+            CellBounds = cellBounds;
+            CellStyle = cellStyle;
+            Value = value;
+            this.paintBackground = paintBackground;
+            this.paintBorder = paintBorder;
+        }
+
+        public Graphics Graphics { get; }
+        public Rectangle CellBounds { get; }
+        /// <summary>The style the cell is painted with: its font and colours as resolved.</summary>
+        public CellStyle CellStyle { get; }
+        public object Value { get; }
+        public float ZoomFactor => 1f;
+        /// <summary>Set by a handler that painted the cell itself: the grid's own painting is skipped.</summary>
+        public bool Handled { get; set; }
+
+        public void PaintBackground(Rectangle bounds) => paintBackground(bounds);
+        public void PaintBorder(Rectangle bounds) => paintBorder(bounds);
     }
 
     public class CellMouseEventArgs : CellEventArgs

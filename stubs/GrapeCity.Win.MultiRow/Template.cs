@@ -26,6 +26,10 @@ namespace GrapeCity.Win.MultiRow
         public CellCollection Cells { get; } = new CellCollection();
         public string Name { get; set; }
         public Color BackColor { get; set; }
+        public BorderBase Border { get; set; }
+
+        /// <summary>The grid that built this run-time section; null for a template's.</summary>
+        internal GcMultiRow Grid { get; set; }
 
         /// <summary>The set height, else the bottom of the lowest cell.</summary>
         public int Height
@@ -49,6 +53,7 @@ namespace GrapeCity.Win.MultiRow
             section.height = height;
             section.width = width;
             section.BackColor = BackColor;
+            section.Border = Border;
             for (int i = 0; i < Cells.Count; i++)
             {
                 Cell cell = (Cell)Cells[i].Clone();
@@ -70,9 +75,15 @@ namespace GrapeCity.Win.MultiRow
     public class ColumnHeaderSection : Section
     {
         public CellStyle DefaultHeaderCellStyle { get; set; } = new CellStyle();
+        public bool ReadOnly { get; set; }
+        public bool Selectable { get; set; } = true;
+        public PrintHeader PrintPagesMode { get; set; }
     }
 
-    public class ColumnFooterSection : Section { }
+    public class ColumnFooterSection : Section
+    {
+        public PrintFooter PrintPagesMode { get; set; }
+    }
 
     public class ColumnHeaderSectionCollection : Collection<ColumnHeaderSection>
     {
@@ -95,8 +106,19 @@ namespace GrapeCity.Win.MultiRow
         public RowTemplate Row { get; } = new RowTemplate();
         public ColumnHeaderSectionCollection ColumnHeaders { get; } = new ColumnHeaderSectionCollection();
         public ColumnFooterSectionCollection ColumnFooters { get; } = new ColumnFooterSectionCollection();
+        public NamedCellStyleDictionary NamedCellStyles { get; } = new NamedCellStyleDictionary();
         public int Height { get; set; }
         public int Width { get; set; }
+        private LayoutMode? layoutMode;
+
+        /// <summary>Set to LeftToRight, the rows stand side by side, the headers at their left; unset, top to bottom.</summary>
+        public LayoutMode LayoutMode
+        {
+            get => layoutMode ?? LayoutMode.LeftToRight;
+            set => layoutMode = value;
+        }
+
+        internal bool IsLeftToRight => layoutMode.HasValue;
 
         public CellStyle DefaultCellStyle { get; set; } = new CellStyle();
         public CellStyle RowsDefaultCellStyle { get; set; } = new CellStyle();

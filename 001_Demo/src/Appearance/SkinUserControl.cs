@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Demo.Appearance
 {
     /// <summary>Handles the action of the skin for every cell.</summary>
-    public class SkinUserControl : Demos.DemoBase
+    public partial class SkinUserControl : Demos.DemoBase
     {
         /// <summary>Named cell style name of the header cells.</summary>
         private const string HeaderCellStyleName = "HeaderSkin";

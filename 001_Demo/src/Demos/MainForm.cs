@@ -38,7 +38,7 @@ namespace Demos
             foreach (DemoBase demo in CreateDemos())
             {
                 // The folder is the namespace part after "Demo": Demo.Display.X is listed under Display.
-                string folder = demo.GetType().Namespace.Split('.')[1];
+                string folder = (demo as TemplateDemo)?.Folder ?? demo.GetType().Namespace.Split('.')[1];
                 TreeNode[] found = this.treeView.Nodes.Find(folder, false);
                 TreeNode folderNode = found.Length > 0 ? found[0] : this.treeView.Nodes.Add(folder, folder);
                 folderNode.Nodes.Add(new TreeNode(demo.Title) { Tag = demo });
@@ -50,6 +50,35 @@ namespace Demos
         private static IEnumerable<DemoBase> CreateDemos()
         {
             yield return new Demo.Display.StandardGridUserControl();
+            yield return new Demo.Display.RowHeaderAndFooterUserControl();
+            yield return new Demo.Appearance.OwnerDrawUserControl();
+            yield return new Demo.Appearance.BordersUserControl();
+            yield return new Demo.Appearance.Office2007StyleUserControl();
+            yield return new Demo.Appearance.SkinUserControl();
+            yield return new Demo.Appearance.TextRotationAndVerticalUserControl();
+            yield return new Demo.Appearance.CollapseUserControl();
+            yield return new TemplateDemo(new Demo.Appearance.CellFormattingAndParsingTemplate(), "Customers", "Appearance");
+            yield return new TemplateDemo(new Demo.Appearance.HighlightCurrentPositionTemplate(), "Employees", "Appearance");
+            yield return new TemplateDemo(new Demo.Appearance.ConditionalCellStyleTemplate(), "Employees", "Appearance");
+            yield return new Demo.Behavior.CellNoteUserControl();
+            yield return new Demo.Behavior.EditingStateUserControl();
+            yield return new Demo.Behavior.ListBoxModeUserControl();
+            yield return new Demo.Behavior.ShortcutKeysUserControl();
+            yield return new Demo.Behavior.ValidationUserControl();
+            yield return new TemplateDemo(new Demo.Behavior.SelectableFilterTemplate(), "Employees", "Behavior");
+            yield return new TemplateDemo(new Demo.Behavior.HeaderDropDownTemplate(), "Employees", "Behavior");
+            yield return new TemplateDemo(new Demo.Behavior.SortTemplate(), "Company", "Behavior");
+            yield return new TemplateDemo(new Demo.Cells.CommonCellsTemplate(), null, "Cells");
+            yield return new TemplateDemo(new Demo.NewCellTemplate(), null, "Cells");
+            yield return new TemplateDemo(new Demo.Data.SummaryCellTemplate(), null, "Data");
+            yield return new TemplateDemo(new Demo.Data.AddOrRemoveColumnTemplate(), null, "Data");
+            yield return new Demo.Layout.Kaikei.KaikeiForm();
+            yield return new Demo.Layout.ShakaiHoken.ShakaiHokenForm();
+            yield return new TemplateDemo(new Demo.Layout.WriteOffTemplate(), null, "Layout");
+            yield return new TemplateDemo(new Demo.Layout.RoundedGrid.RoundedGridTemplate(), null, "Layout");
+            yield return new TemplateDemo(new Demo.Layout.SingleRowTemplate(), "Employees", "Layout");
+            yield return new TemplateDemo(new Demo.Layout.Order.OrderInquiryTemplate(), null, "Layout");
+            yield return new TemplateDemo(new Demo.Layout.ProductManage.ProductManageTemplate(), null, "Layout");
         }
 
         private void TreeView_AfterSelect(object sender, TreeViewEventArgs e)

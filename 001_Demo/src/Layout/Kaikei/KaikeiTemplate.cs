@@ -1,0 +1,26 @@
+using System.Drawing;
+using Demos;
+using GrapeCity.Win.MultiRow;
+
+namespace Demo.Layout.Kaikei
+{
+    /// <summary>The template of the Journal entry screen: the JournalTable columns, the debit and the credit line each with a division combo box that the form binds.</summary>
+    public sealed class KaikeiTemplate : Template
+    {
+        public KaikeiTemplate()
+        {
+            TemplateLayout.Columns(this, new RowHeaderCell { Name = "rowHeaderCell1", Size = new Size(30, 21), ValueFormat = "%1%" },
+                TemplateLayout.Bound(new TextBoxCell(), "textBoxCell1", "DebitID", 60),
+                TemplateLayout.Bound(new TextBoxCell(), "textBoxCell2", "DebitSubjects", 180),
+                TemplateLayout.Bound(new TextBoxCell(), "textBoxCell3", "Taxation", 60),
+                TemplateLayout.Bound(new NumericUpDownCell(), "numericUpDownCell1", "DebitAmount", 100),
+                new ComboBoxCell { Name = "comboBoxCell1", Size = new Size(170, 21) },
+                TemplateLayout.Bound(new TextBoxCell(), "textBoxCell4", "CreditID", 60),
+                TemplateLayout.Bound(new TextBoxCell(), "textBoxCell5", "CreditCourses", 180),
+                TemplateLayout.Bound(new NumericUpDownCell(), "numericUpDownCell2", "CreditAmount", 100),
+                new ComboBoxCell { Name = "comboBoxCell2", Size = new Size(170, 21) },
+                TemplateLayout.Bound(new TextBoxCell(), "textBoxCell7", "Apply1", 300),
+                TemplateLayout.Bound(new TextBoxCell(), "textBoxCell8", "Apply2", 270));
+        }
+    }
+}
