@@ -31,7 +31,7 @@ namespace GrapeCity.Win.MultiRow
         }
     }
 
-    /// <summary>Arithmetic over the cells of the summary cell's own row: names, numbers, + - * / and parentheses.</summary>
+    /// <summary>Arithmetic over the cells of the summary cell's own row: names, numbers, + - * / and parentheses, after an optional "=".</summary>
     public class Expression : ICalculation
     {
         public string ExpressionString { get; set; }
@@ -40,7 +40,7 @@ namespace GrapeCity.Win.MultiRow
         {
             try
             {
-                Parser parser = new Parser(ExpressionString ?? "", name => SummaryCell.Number(cell.Section.Cells[name]?.Value) ?? 0m);
+                Parser parser = new Parser((ExpressionString ?? "").TrimStart().TrimStart('='), name => SummaryCell.Number(cell.Section.Cells[name]?.Value) ?? 0m);
                 decimal result = parser.Sum();
                 return parser.AtEnd ? result : (object)null;
             }

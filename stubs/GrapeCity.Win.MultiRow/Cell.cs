@@ -271,12 +271,12 @@ namespace GrapeCity.Win.MultiRow
         public string PopupValueMember { get; set; }
     }
 
-    /// <summary>Shows FormatString with {0} as the page number, 1 on the screen.</summary>
+    /// <summary>Shows FormatString with {PageNumber} and {PageCount}: on the screen, page 1 of 1.</summary>
     public class PrintInfoCell : Cell
     {
         public string FormatString { get; set; }
 
-        internal override string FormatValue(object v, string format) => string.Format(FormatString ?? "{0}", 1, 1);
+        internal override string FormatValue(object v, string format) => (FormatString ?? "").Replace("{PageNumber}", "1").Replace("{PageCount}", "1");
     }
 
     public class HeaderCell : Cell

@@ -36,6 +36,7 @@ namespace GrapeCity.Win.MultiRow
         private Cell editingCell;
         private Cell hoverCell;
         private TextBox noteEditor;
+        private Cell noteCell;
         private int sortedCellIndex = -1;
         private SortOrder sortedOrder;
 
@@ -97,7 +98,7 @@ namespace GrapeCity.Win.MultiRow
         public Office2007Style SplitOffice2007Style { get; set; }
         public ScrollMode ScrollMode { get; set; }
         public SizeF TemplateScaleSize { get; set; }
-        public EditMode EditMode { get; set; }
+        public EditMode EditMode { get; set; } = EditMode.EditOnKeystrokeOrShortcutKey;
         public CellStyle DefaultCellStyle { get; } = new CellStyle();
         public CellStyle AlternatingRowsDefaultCellStyle { get; } = new CellStyle();
 
@@ -429,6 +430,7 @@ namespace GrapeCity.Win.MultiRow
                 s.Key.Border?.Draw(e.Graphics, area);
             }
             e.Graphics.ResetClip();
+            if (noteEditor != null) noteEditor.Bounds = NoteBounds(BoundsOf(noteCell));
             foreach (KeyValuePair<Cell, Rectangle> p in painted)
             {
                 CellNote note = p.Key.Note;
@@ -442,7 +444,7 @@ namespace GrapeCity.Win.MultiRow
             {
                 Font = Resolve(cell, "Font", Font),
                 ForeColor = Resolve(cell, "ForeColor", SystemColors.ControlText),
-                BackColor = BackColorOf(cell),
+                BackColor = BackColorOf(cell).IsEmpty ? cell.Section.BackColor : BackColorOf(cell),
             };
             object value = cell.Value;
             CellPaintingEventArgs args = new CellPaintingEventArgs(PositionOf(cell), cell.Name, g, bounds, resolved, value,
@@ -475,12 +477,15 @@ namespace GrapeCity.Win.MultiRow
             if (!back.IsEmpty) return back;
             Color[] gradient = Resolve<GradientEffect>(cell, "BackgroundGradientEffect", null)?.Colors ?? Resolve<Color[]>(cell, "GradientColors", null);
             if (gradient != null && gradient.Length > 0) return gradient[0];
+            // An opaque section back colour shows through the cells that set none.
+            if (cell.Section.BackColor.A == 255) return Color.Empty;
             return cell is HeaderCell ? SystemColors.Control : SystemColors.Window;
         }
 
         private void PaintBackground(Graphics g, Cell cell, Rectangle bounds)
         {
-            using (Brush brush = new SolidBrush(BackColorOf(cell))) g.FillRectangle(brush, bounds);
+            Color back = BackColorOf(cell);
+            if (!back.IsEmpty) using (Brush brush = new SolidBrush(back)) g.FillRectangle(brush, bounds);
         }
 
         private void PaintBorder(Graphics g, Cell cell, Rectangle bounds)
@@ -517,11 +522,13 @@ namespace GrapeCity.Win.MultiRow
 
         private void PaintNote(Graphics g, CellNote note, Rectangle cellBounds)
         {
-            Rectangle box = new Rectangle(new Point(cellBounds.Right + 6, cellBounds.Y), NoteSize);
+            Rectangle box = NoteBounds(cellBounds);
             g.FillRectangle(Brushes.LightYellow, box);
             g.DrawRectangle(Pens.Gray, box);
             g.DrawString(note.Text ?? "", Font, Brushes.Black, Rectangle.Inflate(box, -3, -3));
         }
+
+        private static Rectangle NoteBounds(Rectangle cellBounds) => new Rectangle(new Point(cellBounds.Right + 6, cellBounds.Y), NoteSize);
 
         private static StringFormat ToStringFormat(MultiRowContentAlignment align, bool wrap)
         {
@@ -655,8 +662,8 @@ namespace GrapeCity.Win.MultiRow
         {
             Cell cell = CellAt(position);
             if (cell?.Note == null || noteEditor != null) return;
-            Rectangle bounds = BoundsOf(cell);
-            noteEditor = new TextBox { Multiline = true, Text = cell.Note.Text, Bounds = new Rectangle(new Point(bounds.Right + 6, bounds.Y), NoteSize), BackColor = Color.LightYellow };
+            noteCell = cell;
+            noteEditor = new TextBox { Multiline = true, Text = cell.Note.Text, Bounds = NoteBounds(BoundsOf(cell)), BackColor = Color.LightYellow };
             noteEditor.Leave += (s, e) =>
             {
                 TextBox closing = noteEditor;

@@ -14,9 +14,9 @@ namespace Demo.Appearance
                 TemplateLayout.Bound(new TextBoxCell(), "textBoxCell2", "From", 140),
                 TemplateLayout.Bound(new TextBoxCell(), "textBoxCell3", "To", 140),
                 TemplateLayout.Bound(new TextBoxCell(), "textBoxCell4", "Cc", 140),
-                TemplateLayout.Bound(new DateTimePickerCell(), "dateTimePickerCell1", "SentDate", 100),
-                TemplateLayout.Bound(new DateTimePickerCell(), "dateTimePickerCell2", "ReceivedDate", 100),
-                TemplateLayout.Bound(new DateTimePickerCell(), "dateTimePickerCell3", "ReadDate", 100));
+                TemplateLayout.Bound(new DateTimePickerCell(), "dateTimePickerCell1", "SentDate", 130),
+                TemplateLayout.Bound(new DateTimePickerCell(), "dateTimePickerCell2", "ReceivedDate", 130),
+                TemplateLayout.Bound(new DateTimePickerCell(), "dateTimePickerCell3", "ReadDate", 130));
         }
     }
 }

@@ -16,6 +16,7 @@ namespace Demo.Behavior
         private RadioButton leftRadioButton;
         private RadioButton upRadioButton;
         private RadioButton rightRadioButton;
+        private Button button1;
         private GcMultiRow gcMultiRow1;
 
         public ShortcutKeysUserControl()
@@ -117,6 +118,7 @@ namespace Demo.Behavior
             this.leftRadioButton = new System.Windows.Forms.RadioButton();
             this.upRadioButton = new System.Windows.Forms.RadioButton();
             this.rightRadioButton = new System.Windows.Forms.RadioButton();
+            this.button1 = new System.Windows.Forms.Button();
             this.gcMultiRow1 = new GcMultiRow();
             this.panel1.SuspendLayout();
             this.groupBox1.SuspendLayout();
@@ -137,6 +139,7 @@ namespace Demo.Behavior
             this.groupBox1.Controls.Add(this.leftRadioButton);
             this.groupBox1.Controls.Add(this.upRadioButton);
             this.groupBox1.Controls.Add(this.rightRadioButton);
+            this.groupBox1.Controls.Add(this.button1);
             this.groupBox1.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupBox1.Location = new System.Drawing.Point(0, 0);
             this.groupBox1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
@@ -209,6 +212,16 @@ namespace Demo.Behavior
             this.rightRadioButton.Text = "Move Right";
             this.rightRadioButton.UseVisualStyleBackColor = true;
             this.rightRadioButton.CheckedChanged += new System.EventHandler(this.RadioButton_CheckedChanged);
+            // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(680, 26);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(170, 32);
+            this.button1.TabIndex = 5;
+            this.button1.Text = "Shortcut Key Editor";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
 
             // 
             // gcMultiRow1

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Demos
@@ -14,6 +15,7 @@ namespace Demos
         private readonly MyTreeView treeView = new MyTreeView();
         private readonly MyTabControl tabControl = new MyTabControl();
         private readonly Label descriptionLabel = new Label();
+        private readonly TabPage demoPage = new TabPage();
 
         public MainForm()
         {
@@ -34,6 +36,7 @@ namespace Demos
             this.descriptionLabel.Dock = DockStyle.Top;
             this.descriptionLabel.Height = 40;
             this.descriptionLabel.Padding = new Padding(4);
+            this.demoPage.Controls.Add(this.descriptionLabel);
 
             foreach (DemoBase demo in CreateDemos())
             {
@@ -85,13 +88,14 @@ namespace Demos
         {
             DemoBase demo = e.Node.Tag as DemoBase;
             if (demo == null) return;
-            this.tabControl.TabPages.Clear();
-            TabPage page = new TabPage(demo.Title);
+            // One page shows the chosen demo in place of the one before it.
+            foreach (Control shown in this.demoPage.Controls.OfType<DemoBase>().ToList()) this.demoPage.Controls.Remove(shown);
+            this.demoPage.Text = demo.Title;
             this.descriptionLabel.Text = demo.Description;
             demo.Dock = DockStyle.Fill;
-            page.Controls.Add(demo);
-            page.Controls.Add(this.descriptionLabel);
-            this.tabControl.TabPages.Add(page);
+            this.demoPage.Controls.Add(demo);
+            demo.BringToFront();
+            if (this.tabControl.TabPages.Count == 0) this.tabControl.TabPages.Add(this.demoPage);
         }
     }
 }
