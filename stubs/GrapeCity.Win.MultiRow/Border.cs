@@ -167,7 +167,8 @@ namespace GrapeCity.Win.MultiRow
     }
 
     /// <summary>
-    /// Shows the editors' dialogs. A test replaces Show to answer a dialog as its user would.
+    /// Shows the dialogs of the editors and of the form popups. A test replaces Show to answer a
+    /// dialog as its user would.
     /// </summary>
     public static class EditorDialog
     {

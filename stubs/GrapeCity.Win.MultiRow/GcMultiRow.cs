@@ -325,7 +325,7 @@ namespace GrapeCity.Win.MultiRow
             foreach (Section s in ColumnFooters) { yield return new KeyValuePair<Section, Point>(s, at(pos)); pos += Extent(s); }
         }
 
-        private Rectangle BoundsOf(Cell cell)
+        internal Rectangle BoundsOf(Cell cell)
         {
             foreach (KeyValuePair<Section, Point> s in VisibleSections())
                 if (s.Key == cell.Section) return new Rectangle(cell.Location.X + s.Value.X, cell.Location.Y + s.Value.Y, cell.Size.Width, cell.Size.Height);
@@ -333,7 +333,7 @@ namespace GrapeCity.Win.MultiRow
         }
 
         /// <summary>Whether the cell is hidden: invisible, collapsed, or in (or over) a collapsed column.</summary>
-        private bool IsHidden(Cell cell)
+        internal bool IsHidden(Cell cell)
         {
             if (!cell.Visible || cell.IsCollapsed) return true;
             if (CollapsedColumns.Count == 0) return false;
@@ -468,7 +468,7 @@ namespace GrapeCity.Win.MultiRow
             if (cell.Note != null) g.FillPolygon(Brushes.Red, new[] { new Point(bounds.Right - 6, bounds.Y), new Point(bounds.Right, bounds.Y), new Point(bounds.Right, bounds.Y + 6) });
         }
 
-        private Color BackColorOf(Cell cell)
+        internal Color BackColorOf(Cell cell)
         {
             CellStyleNotify invalid = cell.FailedActions.OfType<CellStyleNotify>().FirstOrDefault();
             if (invalid?.InvalidCellStyle != null && !invalid.InvalidCellStyle.BackColor.IsEmpty) return invalid.InvalidCellStyle.BackColor;
@@ -816,17 +816,16 @@ namespace GrapeCity.Win.MultiRow
             Cell cell = CellAt(e.Location, out _);
             if (cell == null) return;
             CellPosition position = PositionOf(cell);
-            if (e.Button == MouseButtons.Left && cell.Section is Row && !cell.ReadOnly && viewMode != ViewMode.Display && viewMode != ViewMode.ListBox)
+            bool editable = e.Button == MouseButtons.Left && !cell.ReadOnly && viewMode != ViewMode.Display && viewMode != ViewMode.ListBox;
+            if (editable && cell is CheckBoxCell check && cell.Section is Row)
             {
-                if (cell is CheckBoxCell check)
-                {
-                    check.Value = check.Checked ? check.FalseValue : check.TrueValue;
-                    Invalidate();
-                }
-                else if (cell is PopupCell popup)
-                {
-                    OpenPopup(popup);
-                }
+                check.Value = check.Checked ? check.FalseValue : check.TrueValue;
+                Invalidate();
+            }
+            else if (editable && cell is PopupCell popup)
+            {
+                OpenPopup(popup);
+                Invalidate();
             }
             CellClick?.Invoke(this, new CellEventArgs(position.Scope, position.SectionIndex, position.CellIndex, cell.Name));
             CellMouseClick?.Invoke(this, MouseArgs(cell, position, e));
@@ -843,7 +842,7 @@ namespace GrapeCity.Win.MultiRow
         {
             object popup = cell.Popup is Type type ? Activator.CreateInstance(type) : cell.Popup;
             if (popup is ColorDialog colors && cell.Value is Color color) colors.Color = color;
-            DialogResult result = popup is CommonDialog dialog ? dialog.ShowDialog() : popup is Form form ? form.ShowDialog() : DialogResult.None;
+            DialogResult result = popup is CommonDialog dialog ? dialog.ShowDialog() : popup is Form form ? EditorDialog.Show(form) : DialogResult.None;
             if (result == DialogResult.OK && !string.IsNullOrEmpty(cell.PopupValueMember))
             {
                 MemberInfo member = popup.GetType().GetMember(cell.PopupValueMember, BindingFlags.Public | BindingFlags.Instance).FirstOrDefault();

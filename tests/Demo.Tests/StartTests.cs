@@ -1,50 +1,48 @@
 using System.Linq;
 using System.Windows.Forms;
 using Demos;
-using GrapeCity.Win.MultiRow;
 using Xunit;
 
 namespace Demo.Tests
 {
     public class StartTests
     {
-        /// <summary>Selects the demo titled title in the main window's tree and returns it.</summary>
-        internal static DemoBase Choose(MainForm form, string title)
-        {
-            TreeView tree = (TreeView)form.Controls.Find("treeView", true)[0];
-            TreeNode node = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == title);
-            tree.SelectedNode = node;
-            Application.DoEvents();
-            return (DemoBase)node.Tag;
-        }
-
-        internal static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
-
         [Fact]
         public void MainWindowListsTheDemosByFolder()
         {
             using (MainForm form = new MainForm())
             {
-                TreeView tree = Find<TreeView>(form, "treeView");
-                TreeNode display = tree.Nodes["Display"];
-                Assert.Contains("Standard Grid", display.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                TreeView tree = DemoHost.Find<TreeView>(form, "treeView");
+                Assert.Equal(new[] { "Display", "Appearance", "Behavior", "Cells", "Data", "Layout" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Contains("Standard Grid", tree.Nodes["Display"].Nodes.Cast<TreeNode>().Select(n => n.Text));
             }
         }
 
         [Fact]
         public void ChoosingStandardGridShowsTheCustomersUnderTheirHeaders()
         {
-            using (MainForm form = new MainForm())
+            using (DemoHost host = new DemoHost("Standard Grid"))
             {
-                form.Show();
-                DemoBase demo = Choose(form, "Standard Grid");
-                GcMultiRow grid = Find<GcMultiRow>(demo, "gcMultiRow1");
-                TabControl tabs = Find<TabControl>(form, "tabControl");
+                TabControl tabs = DemoHost.Find<TabControl>(host.Form, "tabControl");
                 Assert.Equal("Standard Grid", tabs.SelectedTab.Text);
-                Assert.Equal(12, grid.Rows.Count);
-                Assert.Equal("FirstName", grid.ColumnHeaders[0][0].Value);
-                Assert.Equal("Taro", grid[0, 0].Value);
-                Assert.Equal("Yamada", grid[11, 1].Value);
+                Assert.Equal(12, host.Grid.Rows.Count);
+                Assert.Equal("FirstName", host.Grid.ColumnHeaders[0][0].Value);
+                Assert.Equal("Taro", host.Grid[0, 0].Value);
+                Assert.Equal("Yamada", host.Grid[11, 1].Value);
+            }
+        }
+
+        [Fact]
+        public void ChoosingAnotherDemoReplacesTheOneShown()
+        {
+            using (DemoHost host = new DemoHost("Standard Grid"))
+            {
+                TreeView tree = DemoHost.Find<TreeView>(host.Form, "treeView");
+                tree.SelectedNode = tree.Nodes["Display"].Nodes.Cast<TreeNode>().First(n => n.Text == "Frozen area");
+                Application.DoEvents();
+                TabControl tabs = DemoHost.Find<TabControl>(host.Form, "tabControl");
+                Assert.Equal("Frozen area", tabs.SelectedTab.Text);
+                Assert.Single(tabs.SelectedTab.Controls.OfType<DemoBase>());
             }
         }
     }

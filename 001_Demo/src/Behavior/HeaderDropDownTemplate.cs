@@ -16,6 +16,16 @@ namespace Demo.Behavior {
         public HeaderDropDownTemplate() {
             // The cells are built here; the template is not usable until this has run.
             InitializeComponent();
+
+            // EmployedDate's drop-down: five-year spans that cover the sample dates, a custom
+            // range chosen in a dialog, and show-all.
+            HeaderDropDownList employedDateList = new HeaderDropDownList();
+            for (int year = 1985; year <= 2015; year += 5) {
+                employedDateList.Items.Add(new RangeDateFilterItem(new System.DateTime(year, 1, 1)));
+            }
+            employedDateList.Items.Add(new DialogDateFilterItem());
+            employedDateList.Items.Add(new DropDownShowAllFilterItem());
+            this.EmployedDate.DropDownList = employedDateList;
         }
 
         /// <summary>

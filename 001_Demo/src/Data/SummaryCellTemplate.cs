@@ -325,7 +325,7 @@ namespace Demo.Data
             style14.TextAlign = MultiRowContentAlignment.MiddleRight;
             this.summaryCell6.Style = style14;
             this.summaryCell6.TabIndex = 0;
-            statistics2.CellName = "summaryCell2";
+            statistics2.CellName = "summaryCell3";
             statistics2.StatisticsType = StatisticsType.Average;
             this.summaryCell7.Calculation = statistics2;
             this.summaryCell7.Location = new System.Drawing.Point(370, 10);
@@ -340,7 +340,7 @@ namespace Demo.Data
             style15.TextAlign = MultiRowContentAlignment.BottomRight;
             this.summaryCell7.Style = style15;
             this.summaryCell7.TabIndex = 2;
-            statistics3.CellName = "summaryCell3";
+            statistics3.CellName = "summaryCell2";
             statistics3.StatisticsType = StatisticsType.Count;
             this.summaryCell8.Calculation = statistics3;
             this.summaryCell8.Location = new System.Drawing.Point(0x109, 10);

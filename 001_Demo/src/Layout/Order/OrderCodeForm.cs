@@ -25,7 +25,7 @@ namespace Demo.Layout.Order
             this.Controls.AddRange(new Control[] { new Label { Text = "Product code", Location = new Point(10, 15), AutoSize = true }, this.codeTextBox, ok, cancel });
             this.AcceptButton = ok;
             this.CancelButton = cancel;
-            this.FormClosing += (s, e) => this.productCode = this.codeTextBox.Text;
+            this.codeTextBox.TextChanged += (s, e) => this.productCode = this.codeTextBox.Text;
         }
     }
 }
