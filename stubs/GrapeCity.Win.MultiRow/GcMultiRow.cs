@@ -141,6 +141,7 @@ namespace GrapeCity.Win.MultiRow
             {
                 if (currentCellPosition.Equals(value)) return;
                 EndEdit(true);
+                EndNoteEdit();
                 Cell current = CellAt(currentCellPosition);
                 if (current != null && current.FailedActions.OfType<FocusProcess>().Any(f => f.PreventFocusLeave)) return;
                 currentCellPosition = value;
@@ -403,7 +404,7 @@ namespace GrapeCity.Win.MultiRow
 
         private T Resolve<T>(Cell cell, string name, T fallback) => CellStyle.Resolve(name, fallback, template.NamedCellStyles, StyleChain(cell));
 
-        private bool IsSelected(Cell cell)
+        internal bool IsSelected(Cell cell)
         {
             if (currentCellPosition.IsEmpty || viewMode == ViewMode.Display || !(cell.Section is Row row)) return false;
             if (viewMode == ViewMode.ListBox || viewMode == ViewMode.Row) return currentCellPosition.Scope == CellScope.Row && currentCellPosition.SectionIndex == row.Index;
@@ -664,18 +665,22 @@ namespace GrapeCity.Win.MultiRow
             if (cell?.Note == null || noteEditor != null) return;
             noteCell = cell;
             noteEditor = new TextBox { Multiline = true, Text = cell.Note.Text, Bounds = NoteBounds(BoundsOf(cell)), BackColor = Color.LightYellow };
-            noteEditor.Leave += (s, e) =>
-            {
-                TextBox closing = noteEditor;
-                noteEditor = null;
-                cell.Note.Text = closing.Text;
-                Controls.Remove(closing);
-                closing.Dispose();
-                Invalidate();
-            };
+            noteEditor.Leave += (s, e) => EndNoteEdit();
             Controls.Add(noteEditor);
             noteEditor.Focus();
             noteEditor.SelectionStart = noteEditor.TextLength;
+        }
+
+        /// <summary>Closes the note's text box, keeping its text.</summary>
+        private void EndNoteEdit()
+        {
+            if (noteEditor == null) return;
+            TextBox closing = noteEditor;
+            noteEditor = null;
+            if (noteCell.Note != null) noteCell.Note.Text = closing.Text;
+            Controls.Remove(closing);
+            closing.Dispose();
+            Invalidate();
         }
 
         // ---- keys ----
@@ -768,7 +773,8 @@ namespace GrapeCity.Win.MultiRow
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            if (editor == null && noteEditor == null) Focus();
+            EndNoteEdit();
+            if (editor == null) Focus();
             Cell cell = CellAt(e.Location, out Rectangle bounds);
             if (cell == null) return;
             CellPosition position = PositionOf(cell);
