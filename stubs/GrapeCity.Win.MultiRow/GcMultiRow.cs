@@ -365,7 +365,8 @@ namespace GrapeCity.Win.MultiRow
             foreach (KeyValuePair<Section, Point> s in VisibleSections().Reverse())
             {
                 if (s.Key is Row && !RowsArea.Contains(p)) continue;
-                foreach (Cell cell in s.Key.Cells)
+                // The cell painted last lies on top.
+                foreach (Cell cell in s.Key.Cells.Reverse())
                 {
                     bounds = new Rectangle(cell.Location.X + s.Value.X, cell.Location.Y + s.Value.Y, cell.Size.Width, cell.Size.Height);
                     if (!IsHidden(cell) && bounds.Contains(p)) return cell;
