@@ -31,7 +31,11 @@ namespace GrapeCity.Win.MultiRow
         }
     }
 
-    /// <summary>Arithmetic over the cells of the summary cell's own row: names, numbers, + - * / and parentheses, after an optional "=".</summary>
+    /// <summary>
+    /// Arithmetic over the cells of the summary cell's own section: names, numbers, + - * / and
+    /// parentheses, after an optional "=". An empty cell counts as 0; with every cell it names
+    /// empty, the result is empty too.
+    /// </summary>
     public class Expression : ICalculation
     {
         public string ExpressionString { get; set; }
@@ -40,9 +44,15 @@ namespace GrapeCity.Win.MultiRow
         {
             try
             {
-                Parser parser = new Parser((ExpressionString ?? "").TrimStart().TrimStart('='), name => SummaryCell.Number(cell.Section.Cells[name]?.Value) ?? 0m);
+                bool anyValue = false;
+                Parser parser = new Parser((ExpressionString ?? "").TrimStart().TrimStart('='), name =>
+                {
+                    decimal? value = SummaryCell.Number(cell.Section.Cells[name]?.Value);
+                    anyValue |= value.HasValue;
+                    return value ?? 0m;
+                });
                 decimal result = parser.Sum();
-                return parser.AtEnd ? result : (object)null;
+                return parser.AtEnd && anyValue ? result : (object)null;
             }
             catch (Exception e) when (e is DivideByZeroException || e is FormatException || e is OverflowException)
             {

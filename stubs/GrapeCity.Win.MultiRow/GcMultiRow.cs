@@ -256,7 +256,7 @@ namespace GrapeCity.Win.MultiRow
         }
 
         /// <summary>The row cell that a column header cell sorts or filters by: the one named or indexed, else the one below it.</summary>
-        private int TargetCellIndex(ColumnHeaderCell header)
+        internal int TargetCellIndex(ColumnHeaderCell header)
         {
             if (!string.IsNullOrEmpty(header.SortCellName) && header.DropDownList == null && header.DropDownContextMenuStrip == null)
                 return IndexOf(header.SortCellName);
@@ -403,7 +403,7 @@ namespace GrapeCity.Win.MultiRow
             }
         }
 
-        private T Resolve<T>(Cell cell, string name, T fallback) => CellStyle.Resolve(name, fallback, template.NamedCellStyles, StyleChain(cell));
+        internal T Resolve<T>(Cell cell, string name, T fallback) => CellStyle.Resolve(name, fallback, template.NamedCellStyles, StyleChain(cell));
 
         internal bool IsSelected(Cell cell)
         {
@@ -474,7 +474,9 @@ namespace GrapeCity.Win.MultiRow
         {
             CellStyleNotify invalid = cell.FailedActions.OfType<CellStyleNotify>().FirstOrDefault();
             if (invalid?.InvalidCellStyle != null && !invalid.InvalidCellStyle.BackColor.IsEmpty) return invalid.InvalidCellStyle.BackColor;
-            if (IsSelected(cell) && viewMode != ViewMode.Default) return Resolve(cell, "SelectionBackColor", SystemColors.Highlight);
+            // Selected cells take the selection colour; in the default view mode only where a style sets one.
+            Color selection = IsSelected(cell) ? Resolve(cell, "SelectionBackColor", viewMode == ViewMode.Default ? Color.Empty : SystemColors.Highlight) : Color.Empty;
+            if (selection.A > 0) return selection;
             Color back = Resolve(cell, "BackColor", Color.Empty);
             if (!back.IsEmpty) return back;
             Color[] gradient = Resolve<GradientEffect>(cell, "BackgroundGradientEffect", null)?.Colors ?? Resolve<Color[]>(cell, "GradientColors", null);
@@ -501,7 +503,7 @@ namespace GrapeCity.Win.MultiRow
         {
             Image image = Resolve<Image>(cell, "Image", null);
             if (image != null) g.DrawImage(image, bounds.X + 2, bounds.Y + (bounds.Height - image.Height) / 2, image.Width, image.Height);
-            Color fore = IsSelected(cell) && viewMode != ViewMode.Default ? Resolve(cell, "SelectionForeColor", SystemColors.HighlightText) : resolved.ForeColor;
+            Color fore = IsSelected(cell) ? Resolve(cell, "SelectionForeColor", viewMode == ViewMode.Default ? resolved.ForeColor : SystemColors.HighlightText) : resolved.ForeColor;
             string text = cell.FormatValue(value, Resolve<string>(cell, "Format", null));
             using (StringFormat format = ToStringFormat(Resolve(cell, "TextAlign", MultiRowContentAlignment.MiddleLeft),
                 Resolve(cell, "WordWrap", MultiRowTriState.Default) == MultiRowTriState.True || Resolve(cell, "Multiline", MultiRowTriState.Default) == MultiRowTriState.True))
