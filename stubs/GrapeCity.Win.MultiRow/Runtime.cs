@@ -35,7 +35,7 @@ namespace GrapeCity.Win.MultiRow
             Index = index;
         }
 
-        public int Index { get; }
+        internal int Index { get; }
         public bool IsCollapsed => grid.CollapsedColumns.Contains(Index);
 
         public void Collapse() => grid.SetCollapsed(Index, true);
@@ -68,7 +68,7 @@ namespace GrapeCity.Win.MultiRow
             IsEmpty = false;
         }
 
-        public static readonly CellPosition Empty = new CellPosition { IsEmpty = true, SectionIndex = -1, CellIndex = -1 };
+        internal static readonly CellPosition Empty = new CellPosition { IsEmpty = true, SectionIndex = -1, CellIndex = -1 };
 
         public CellScope Scope { get; private set; }
         public int SectionIndex { get; private set; }
