@@ -152,9 +152,9 @@ namespace GrapeCity.Win.MultiRow
         {
             if (v != null && DataSource != null && !string.IsNullOrEmpty(DisplayMember) && ListBindingHelper.GetList(DataSource) is IList list)
             {
+                PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(list);
                 foreach (object item in list)
                 {
-                    PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(list);
                     object key = string.IsNullOrEmpty(ValueMember) ? item : fields.Find(ValueMember, true)?.GetValue(item);
                     if (key != null && key.ToString() == v.ToString()) return base.FormatValue(fields.Find(DisplayMember, true)?.GetValue(item), format);
                 }

@@ -442,11 +442,12 @@ namespace GrapeCity.Win.MultiRow
 
         private void PaintCell(Graphics g, Cell cell, Rectangle bounds)
         {
+            Color back = BackColorOf(cell);
             CellStyle resolved = new CellStyle
             {
                 Font = Resolve(cell, "Font", Font),
                 ForeColor = Resolve(cell, "ForeColor", SystemColors.ControlText),
-                BackColor = BackColorOf(cell).IsEmpty ? cell.Section.BackColor : BackColorOf(cell),
+                BackColor = back.IsEmpty ? cell.Section.BackColor : back,
             };
             object value = cell.Value;
             CellPaintingEventArgs args = new CellPaintingEventArgs(PositionOf(cell), cell.Name, g, bounds, resolved, value,
