@@ -2,7 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows;
+using System.Windows.Data;
 
 namespace SpreadSheetDemoExplorer
 {
@@ -13,7 +15,6 @@ namespace SpreadSheetDemoExplorer
 	public class FeatureDescription : INotifyPropertyChanged
 	{
 		private readonly Func<FrameworkElement> _createSample;
-		private FrameworkElement _sample;
 		private bool _isExpanded;
 
 		public FeatureDescription(string name, string sampleName, Func<FrameworkElement> createSample)
@@ -30,10 +31,14 @@ namespace SpreadSheetDemoExplorer
 
 		public Uri Link { get; private set; }
 
-		/// <summary>The sample's control, created when it is first shown.</summary>
-		public FrameworkElement Sample
+		/// <summary>The sample's control of the page visit that shows it now.</summary>
+		public FrameworkElement Sample { get; private set; }
+
+		/// <summary>Creates the sample's control for a new visit of its page (SampleConverter).</summary>
+		public FrameworkElement NewSample()
 		{
-			get { return _sample ?? (_sample = _createSample()); }
+			Sample = _createSample();
+			return Sample;
 		}
 
 		/// <summary>The property attributes for the page's property grid; none for these samples.</summary>
@@ -53,6 +58,24 @@ namespace SpreadSheetDemoExplorer
 					PropertyChanged(this, new PropertyChangedEventArgs("IsExpanded"));
 				}
 			}
+		}
+	}
+
+	/// <summary>
+	/// SamplePage's binding from its feature to the sample shown: each visit of the page gets a
+	/// control of its own, since an element can have only one parent.
+	/// </summary>
+	public class SampleConverter : IValueConverter
+	{
+		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+		{
+			var feature = value as FeatureDescription;
+			return feature == null ? null : feature.NewSample();
+		}
+
+		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+		{
+			throw new NotSupportedException();
 		}
 	}
 }
