@@ -1,6 +1,8 @@
 // Stand-in for the web spreadsheet control FarPoint.Web.Spread (not available here): a web
 // control holding sheets of cell text, each rendered as a plain HTML table.
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -18,10 +20,10 @@ namespace FarPoint.Web.Spread
             {
                 writer.AddAttribute(HtmlTextWriterAttribute.Title, sheet.SheetName);
                 writer.RenderBeginTag(HtmlTextWriterTag.Table);
-                for (int row = 0; row < sheet.RowCount; row++)
+                for (int row = 0; row < sheet.Cells.RowCount; row++)
                 {
                     writer.RenderBeginTag(HtmlTextWriterTag.Tr);
-                    for (int column = 0; column < sheet.ColumnCount; column++)
+                    for (int column = 0; column < sheet.Cells.ColumnCount; column++)
                     {
                         writer.RenderBeginTag(HtmlTextWriterTag.Td);
                         writer.WriteEncodedText(sheet.Cells[row, column].Text ?? "");
@@ -36,18 +38,20 @@ namespace FarPoint.Web.Spread
 
     public class SheetViewCollection : Collection<SheetView> { }
 
-    /// <summary>A sheet: RowCount by ColumnCount cells of text.</summary>
+    /// <summary>A sheet of cells of text.</summary>
     public class SheetView
     {
         public string SheetName { get; set; }
-        public int RowCount { get; set; } = 3;
-        public int ColumnCount { get; set; } = 3;
         public CellCollection Cells { get; } = new CellCollection();
     }
 
     public class CellCollection
     {
-        private readonly System.Collections.Generic.Dictionary<long, Cell> cells = new System.Collections.Generic.Dictionary<long, Cell>();
+        private readonly Dictionary<long, Cell> cells = new Dictionary<long, Cell>();
+
+        /// <summary>The rows and columns that the cells given a text need.</summary>
+        internal int RowCount => cells.Where(c => c.Value.Text != null).Select(c => (int)(c.Key >> 32) + 1).DefaultIfEmpty(0).Max();
+        internal int ColumnCount => cells.Where(c => c.Value.Text != null).Select(c => (int)(uint)c.Key + 1).DefaultIfEmpty(0).Max();
 
         public Cell this[int row, int column]
         {

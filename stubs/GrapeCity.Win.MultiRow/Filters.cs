@@ -223,10 +223,7 @@ namespace GrapeCity.Win.MultiRow
 
         private void Tree_AfterCheck(object sender, TreeViewEventArgs e)
         {
-            if (e.Action != TreeViewAction.Unknown)
-            {
-                foreach (TreeNode child in All(e.Node.Nodes)) child.Checked = e.Node.Checked;
-            }
+            foreach (TreeNode child in e.Node.Nodes) child.Checked = e.Node.Checked;
             List<TreeNode> nodes = All(Tree.Nodes).ToList();
             if (nodes.All(n => n.Checked))
             {

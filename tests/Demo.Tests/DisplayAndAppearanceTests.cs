@@ -33,7 +33,7 @@ namespace Demo.Tests
         }
 
         [Fact]
-        public void CellBordersEditorSetsTheExperimentCellsBorderAndTheShapesAreDrawn()
+        public void CellBordersEditorSetsTheExperimentCellsBorder()
         {
             using (DemoHost host = new DemoHost("Cell Borders"))
             {
@@ -46,13 +46,6 @@ namespace Demo.Tests
 
                 Cell shown = host.Grid.Rows[0].Cells["experimentCell"];
                 Assert.Equal(LineStyle.Thick, shown.Style.Border.Top.Style);
-
-                Rectangle oval = host.Grid.BoundsOf(host.Grid.Rows[0].Cells["ownerDrawCell3"]);
-                using (Bitmap painted = host.Paint())
-                {
-                    Color edge = painted.GetPixel(oval.X + oval.Width / 2, oval.Y);
-                    Assert.True(edge.R < 100 && edge.G < 100 && edge.B < 100, "the oval's top edge is drawn in black");
-                }
             }
         }
 

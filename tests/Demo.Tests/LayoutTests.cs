@@ -11,7 +11,7 @@ namespace Demo.Tests
         private static object Footer(DemoHost host, string name) => host.Grid.ColumnFooters[0].Cells[name].Value;
 
         [Fact]
-        public void JournalDivisionCombosShowTheDivisionNames()
+        public void JournalShowsTheDivisionNamesAndBothTotals()
         {
             using (DemoHost host = new DemoHost("Journal entry screen"))
             {
@@ -19,6 +19,8 @@ namespace Demo.Tests
                 Assert.Equal(1, division.Value);
                 Assert.Equal("Corporate headquarters", division.FormatValue(division.Value, null));
                 Assert.Equal(ViewMode.ListBox, host.Grid.ViewMode);
+                Assert.Equal(354604m, host.Grid.Rows[5].Cells["numericUpDownCell3"].Value);
+                Assert.Equal(354604m, host.Grid.Rows[5].Cells["numericUpDownCell4"].Value);
             }
         }
 

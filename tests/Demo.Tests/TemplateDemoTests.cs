@@ -117,7 +117,7 @@ namespace Demo.Tests
         }
 
         [Fact]
-        public void SelectableFilterBuildsTheDateAndAddressTreesAndFiltersByCompany()
+        public void SelectableFilterTreesHideJustTheUncheckedYearCityOrCompany()
         {
             using (DemoHost host = new DemoHost("SelectableFilter"))
             {
@@ -128,12 +128,18 @@ namespace Demo.Tests
                 Assert.Equal("1960年", year.Text);
                 Assert.Equal("1月", year.Nodes[0].Text);
                 Assert.Equal("2", year.Nodes[0].Nodes[0].Text);
+                year.Checked = false;
+                Assert.Equal(host.Grid.Rows.Where(r => ((DateTime)r.Cells["dateTimePickerCell2"].Value).Year != 1960), host.Grid.Rows.Where(r => r.Visible));
+                year.Checked = true;
 
                 ColumnHeaderCell address = Header(host, "Address1");
                 AddressFilterItem places = address.DropDownContextMenuStrip.Items.OfType<AddressFilterItem>().Single();
                 places.Fill(Target(host, address));
                 TreeNode sendai = places.Tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "仙台市");
                 Assert.Equal(new[] { "仙台市青葉区本町" }, sendai.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                sendai.Checked = false;
+                Assert.Equal(host.Grid.Rows.Where(r => !((string)r.Cells["textBoxCell5"].Value).StartsWith("仙台市")), host.Grid.Rows.Where(r => r.Visible));
+                sendai.Checked = true;
 
                 ColumnHeaderCell company = Header(host, "Company");
                 AutoFilterToolStripItem companies = company.DropDownContextMenuStrip.Items.OfType<AutoFilterToolStripItem>().Single();

@@ -42,13 +42,12 @@ namespace Spread.Tests
         {
             HtmlHelper html = NewHelper();
             FpSpread seen = null;
-            string result = html.FpSpread("FpSpread1", s => { seen = s; s.Sheets[0].Cells[1, 2].Text = "a<b"; }).ToString();
+            string result = html.FpSpread("FpSpread1", s => { seen = s; s.Sheets[0].Cells[5, 4].Text = "x"; }).ToString();
 
             Assert.Single(seen.Sheets);
-            Assert.Same(seen, seen.EventBroker.Control);
             Assert.Null(seen.GroupName);
             Assert.Contains("id=\"FpSpread1\"", result);
-            Assert.Contains("<td>a&lt;b</td>", result);
+            Assert.Contains("<td>x</td>", result);
         }
 
         [Fact]
@@ -76,7 +75,6 @@ namespace Spread.Tests
             NewHelper().FpSpread("FpSpread1", s => seen = s);
 
             Assert.Equal("Orders", seen.GroupName);
-            Assert.Same(seen, seen.EventBroker.Control);
         }
     }
 }

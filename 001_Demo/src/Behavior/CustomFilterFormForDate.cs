@@ -18,16 +18,35 @@ namespace Demo.Behavior
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterParent;
             this.ClientSize = new Size(300, 110);
-            this.fromDateTimePicker = new DateTimePicker { Name = "fromDateTimePicker", Location = new Point(60, 12), Width = 220, Format = DateTimePickerFormat.Short };
-            this.toDateTimePicker = new DateTimePicker { Name = "toDateTimePicker", Location = new Point(60, 42), Width = 220, Format = DateTimePickerFormat.Short };
-            Button ok = new Button { Name = "okButton", Text = "OK", DialogResult = DialogResult.OK, Location = new Point(120, 76) };
-            Button cancel = new Button { Name = "cancelButton", Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(205, 76) };
-            this.Controls.AddRange(new Control[]
-            {
-                new Label { Text = "From", Location = new Point(12, 16), AutoSize = true }, this.fromDateTimePicker,
-                new Label { Text = "To", Location = new Point(12, 46), AutoSize = true }, this.toDateTimePicker,
-                ok, cancel,
-            });
+            this.fromDateTimePicker = new DateTimePicker();
+            this.fromDateTimePicker.Name = "fromDateTimePicker";
+            this.fromDateTimePicker.Location = new Point(60, 12);
+            this.fromDateTimePicker.Width = 220;
+            this.fromDateTimePicker.Format = DateTimePickerFormat.Short;
+            this.toDateTimePicker = new DateTimePicker();
+            this.toDateTimePicker.Name = "toDateTimePicker";
+            this.toDateTimePicker.Location = new Point(60, 42);
+            this.toDateTimePicker.Width = 220;
+            this.toDateTimePicker.Format = DateTimePickerFormat.Short;
+            Label fromLabel = new Label();
+            fromLabel.Text = "From";
+            fromLabel.Location = new Point(12, 16);
+            fromLabel.AutoSize = true;
+            Label toLabel = new Label();
+            toLabel.Text = "To";
+            toLabel.Location = new Point(12, 46);
+            toLabel.AutoSize = true;
+            Button ok = new Button();
+            ok.Name = "okButton";
+            ok.Text = "OK";
+            ok.DialogResult = DialogResult.OK;
+            ok.Location = new Point(120, 76);
+            Button cancel = new Button();
+            cancel.Name = "cancelButton";
+            cancel.Text = "Cancel";
+            cancel.DialogResult = DialogResult.Cancel;
+            cancel.Location = new Point(205, 76);
+            this.Controls.AddRange(new Control[] { fromLabel, this.fromDateTimePicker, toLabel, this.toDateTimePicker, ok, cancel });
             this.AcceptButton = ok;
             this.CancelButton = cancel;
         }

@@ -22,7 +22,8 @@ namespace Demos
             this.Text = "Demos";
             this.ClientSize = new Size(1200, 700);
 
-            SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
+            SplitContainer split = new SplitContainer();
+            split.Dock = DockStyle.Fill;
             this.treeView.Dock = DockStyle.Fill;
             this.treeView.Name = "treeView";
             this.treeView.AfterSelect += new TreeViewEventHandler(this.TreeView_AfterSelect);
@@ -41,10 +42,18 @@ namespace Demos
             foreach (DemoBase demo in CreateDemos())
             {
                 // The folder is the namespace part after "Demo": Demo.Display.X is listed under Display.
-                string folder = (demo as TemplateDemo)?.Folder ?? demo.GetType().Namespace.Split('.')[1];
+                string folder;
+                if (demo is TemplateDemo)
+                {
+                    folder = ((TemplateDemo)demo).Folder;
+                }
+                else
+                {
+                    folder = demo.GetType().Namespace.Split('.')[1];
+                }
                 TreeNode[] found = this.treeView.Nodes.Find(folder, false);
                 TreeNode folderNode = found.Length > 0 ? found[0] : this.treeView.Nodes.Add(folder, folder);
-                folderNode.Nodes.Add(new TreeNode(demo.Title) { Tag = demo });
+                folderNode.Nodes.Add(demo.Title).Tag = demo;
             }
             this.treeView.ExpandAll();
         }

@@ -20,10 +20,10 @@ namespace Demos.Properties
             }
         }
 
-        internal static Bitmap AddNote => (Bitmap)ResourceManager.GetObject("AddNote");
-        internal static Bitmap EditNote => (Bitmap)ResourceManager.GetObject("EditNote");
-        internal static Bitmap ShowHide => (Bitmap)ResourceManager.GetObject("ShowHide");
-        internal static Bitmap ShowAll => (Bitmap)ResourceManager.GetObject("ShowAll");
-        internal static Bitmap DeleteNote => (Bitmap)ResourceManager.GetObject("DeleteNote");
+        internal static Bitmap AddNote { get { return (Bitmap)ResourceManager.GetObject("AddNote"); } }
+        internal static Bitmap EditNote { get { return (Bitmap)ResourceManager.GetObject("EditNote"); } }
+        internal static Bitmap ShowHide { get { return (Bitmap)ResourceManager.GetObject("ShowHide"); } }
+        internal static Bitmap ShowAll { get { return (Bitmap)ResourceManager.GetObject("ShowAll"); } }
+        internal static Bitmap DeleteNote { get { return (Bitmap)ResourceManager.GetObject("DeleteNote"); } }
     }
 }

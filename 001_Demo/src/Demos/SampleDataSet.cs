@@ -10,18 +10,17 @@ namespace Demos
     /// </summary>
     public class SampleDataSet : DataSet
     {
-        internal static string DataFile => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SampleData.xml");
+        internal static string DataFile { get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SampleData.xml"); } }
 
         public SampleDataSet()
         {
             ReadXmlSchema(DataFile);
         }
 
-        public DataTable Customers => Tables["Customers"];
-        public DataTable Employees => Tables["Employees"];
-        public DataTable Mails => Tables["Mails"];
-        public DataTable Combinations => Tables["Combinations"];
-        public DataTable Company => Tables["Company"];
+        public DataTable Customers { get { return Tables["Customers"]; } }
+        public DataTable Employees { get { return Tables["Employees"]; } }
+        public DataTable Mails { get { return Tables["Mails"]; } }
+        public DataTable Combinations { get { return Tables["Combinations"]; } }
     }
 }
 
@@ -53,8 +52,8 @@ namespace Demos.SampleDataSetTableAdapters
     public class EmployeesTableAdapter : SampleTableAdapter { public EmployeesTableAdapter() : base("Employees") { } }
     public class MailsTableAdapter : SampleTableAdapter { public MailsTableAdapter() : base("Mails") { } }
     public class CombinationsTableAdapter : SampleTableAdapter { public CombinationsTableAdapter() : base("Combinations") { } }
-    public class CompanyTableAdapter : SampleTableAdapter { public CompanyTableAdapter() : base("Company") { } }
     // Never filled: the demos only ever set the manager's properties of these types to null.
+    public class CompanyTableAdapter { }
     public class CellTypeTableAdapter { }
     public class UserTableAdapter { }
     public class PopulationTableAdapter { }

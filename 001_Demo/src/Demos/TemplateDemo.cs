@@ -12,12 +12,13 @@ namespace Demos
         private readonly GcMultiRow gcMultiRow1 = new GcMultiRow();
         private readonly Template template;
         private readonly string tableName;
+        private readonly string folder;
 
         public TemplateDemo(Template template, string tableName, string folder)
         {
             this.template = template;
             this.tableName = tableName;
-            this.Folder = folder;
+            this.folder = folder;
             this.Name = template.GetType().Name;
             this.Title = template.GetType().Name.Replace("Template", "");
             this.Description = "The template " + template.GetType().Name + (tableName == null ? ", unbound." : ", bound to the " + tableName + " table.");
@@ -28,7 +29,10 @@ namespace Demos
         }
 
         /// <summary>The folder of the main window's tree that lists the demo.</summary>
-        public string Folder { get; }
+        public string Folder
+        {
+            get { return this.folder; }
+        }
 
         private void TemplateDemo_Load(object sender, System.EventArgs e)
         {

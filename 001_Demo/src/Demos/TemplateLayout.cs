@@ -25,7 +25,7 @@ namespace Demos
                 }
                 cell.Location = new Point(x, y);
                 if (cell.Name == null) cell.Name = "cell" + index;
-                header.Cells.Add(new ColumnHeaderCell { Name = "columnHeaderCell" + index++, Location = cell.Location, Size = cell.Size, Value = cell.DataField ?? cell.Name });
+                header.Cells.Add(new ColumnHeaderCell { Name = "columnHeaderCell" + index++, Location = cell.Location, Size = cell.Size, Value = cell.DataField != null ? cell.DataField : cell.Name });
                 x += cell.Size.Width;
                 lineHeight = System.Math.Max(lineHeight, cell.Size.Height);
             }

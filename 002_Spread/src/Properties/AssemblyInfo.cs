@@ -1,9 +1,7 @@
 using System.Reflection;
-using System.Runtime.CompilerServices;
 
 [assembly: AssemblyTitle("FarPoint.Mvc.Spread")]
 [assembly: AssemblyCompany(GCVersionUtil.AssemblyCompany_Name)]
 [assembly: AssemblyCopyright(GCVersionUtil.Spread_AssemblyCopyright)]
 [assembly: AssemblyVersion(GCVersionUtil.ProductVersion)]
 [assembly: AssemblyFileVersion(GCVersionUtil.ProductFileVersion)]
-[assembly: InternalsVisibleTo("Spread.Tests")]

@@ -79,7 +79,7 @@ namespace Demo.Behavior.SelectableFilter
                     // Null, empty, non-string or marker-less values are listed flat under the root
                     // using the entry's display text. They come before all grouped nodes because
                     // the groups are added after this loop.
-                    rootNode.Nodes.Add(new FilterTreeNode(entry.DisplayText, new object[1]));
+                    rootNode.Nodes.Add(new FilterTreeNode(entry.DisplayText, new object[] { entry.FormattedValue }));
                 }
             }
 
@@ -91,7 +91,7 @@ namespace Demo.Behavior.SelectableFilter
                 rootNode.Nodes.Add(node);
                 foreach (var city in item.Value)
                 {
-                    FilterTreeNode child = new FilterTreeNode(city.Key, new object[1]);
+                    FilterTreeNode child = new FilterTreeNode(city.Key, new object[] { city.Value });
                     node.Nodes.Add(child);
                 }
             }

@@ -87,7 +87,7 @@ namespace Demo.Behavior.SelectableFilter
                     {
                         // The day label is the bare number, without the year and month suffix used
                         // above.
-                        FilterTreeNode grandChild = new FilterTreeNode(day.Key.ToString(), new object[1]);
+                        FilterTreeNode grandChild = new FilterTreeNode(day.Key.ToString(), new object[] { day.Value });
                         child.Nodes.Add(grandChild);
                     }
                 }

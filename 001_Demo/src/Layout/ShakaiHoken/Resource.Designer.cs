@@ -20,7 +20,7 @@ namespace Demos._08_Layout.ShakaiHoken
             }
         }
 
-        internal static Bitmap sub => (Bitmap)ResourceManager.GetObject("sub");
-        internal static Bitmap plus => (Bitmap)ResourceManager.GetObject("plus");
+        internal static Bitmap sub { get { return (Bitmap)ResourceManager.GetObject("sub"); } }
+        internal static Bitmap plus { get { return (Bitmap)ResourceManager.GetObject("plus"); } }
     }
 }
