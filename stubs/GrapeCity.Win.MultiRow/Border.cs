@@ -1,6 +1,6 @@
 // Stand-in for the grid library GrapeCity.Win.MultiRow (not available here): cell and section
-// borders, drawn as plain lines (rounded and 3-D borders as a plain outline), and the plain
-// border editor that the Border property of a style carries.
+// borders, drawn as plain lines (rounded borders with their corner arcs, 3-D borders as a plain
+// outline), and the plain border editor that the Border property of a style carries.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -23,17 +23,30 @@ namespace GrapeCity.Win.MultiRow
 
         internal bool Visible => Style != LineStyle.None && !Color.IsEmpty;
 
+        private Pen NewPen()
+        {
+            float width = Style == LineStyle.Thick || Style == LineStyle.VeryWide ? 3 : Style.ToString().StartsWith("Medium") ? 2 : 1;
+            Pen pen = new Pen(Color, width);
+            string name = Style.ToString();
+            if (name.Contains("DashDot")) pen.DashStyle = DashStyle.DashDot;
+            else if (name.Contains("Dash")) pen.DashStyle = DashStyle.Dash;
+            else if (name.Contains("Dot") || Style == LineStyle.Hair) pen.DashStyle = DashStyle.Dot;
+            return pen;
+        }
+
+        /// <summary>A quarter circle in the box, from the start angle on.</summary>
+        internal void DrawArc(Graphics g, Rectangle box, float startAngle)
+        {
+            if (!Visible || box.Width <= 0) return;
+            using (Pen pen = NewPen()) g.DrawArc(pen, box, startAngle, 90);
+        }
+
         internal void Draw(Graphics g, Point from, Point to)
         {
             if (!Visible) return;
-            float width = Style == LineStyle.Thick || Style == LineStyle.VeryWide ? 3 : Style.ToString().StartsWith("Medium") ? 2 : 1;
-            using (Pen pen = new Pen(Color, width))
+            using (Pen pen = NewPen())
             {
-                string name = Style.ToString();
-                if (name.Contains("DashDot")) pen.DashStyle = DashStyle.DashDot;
-                else if (name.Contains("Dash")) pen.DashStyle = DashStyle.Dash;
-                else if (name.Contains("Dot") || Style == LineStyle.Hair) pen.DashStyle = DashStyle.Dot;
-                if (name.Contains("Double"))
+                if (Style.ToString().Contains("Double"))
                 {
                     bool vertical = from.X == to.X;
                     g.DrawLine(pen, from, to);
@@ -108,6 +121,22 @@ namespace GrapeCity.Win.MultiRow
         {
             get => TopLeftCornerRadius;
             set { TopLeftCornerRadius = TopRightCornerRadius = BottomLeftCornerRadius = BottomRightCornerRadius = value; }
+        }
+
+        /// <summary>The sides, shortened by the corner radii (each a fraction of the shorter side), and each corner's arc in its corner line.</summary>
+        internal override void Draw(Graphics g, Rectangle r)
+        {
+            int right = r.Right - 1, bottom = r.Bottom - 1, side = Math.Min(r.Width, r.Height);
+            int tl = (int)(TopLeftCornerRadius * side), tr = (int)(TopRightCornerRadius * side), bl = (int)(BottomLeftCornerRadius * side), br = (int)(BottomRightCornerRadius * side);
+            Top.Draw(g, new Point(r.X + tl, r.Y), new Point(right - tr, r.Y));
+            Bottom.Draw(g, new Point(r.X + bl, bottom), new Point(right - br, bottom));
+            Left.Draw(g, new Point(r.X, r.Y + tl), new Point(r.X, bottom - bl));
+            Right.Draw(g, new Point(right, r.Y + tr), new Point(right, bottom - br));
+            // A corner with no line of its own takes the top or bottom side's.
+            (TopLeftCornerLine.Visible ? TopLeftCornerLine : Top).DrawArc(g, new Rectangle(r.X, r.Y, 2 * tl, 2 * tl), 180);
+            (TopRightCornerLine.Visible ? TopRightCornerLine : Top).DrawArc(g, new Rectangle(right - 2 * tr, r.Y, 2 * tr, 2 * tr), 270);
+            (BottomRightCornerLine.Visible ? BottomRightCornerLine : Bottom).DrawArc(g, new Rectangle(right - 2 * br, bottom - 2 * br, 2 * br, 2 * br), 0);
+            (BottomLeftCornerLine.Visible ? BottomLeftCornerLine : Bottom).DrawArc(g, new Rectangle(r.X, bottom - 2 * bl, 2 * bl, 2 * bl), 90);
         }
     }
 

@@ -146,7 +146,7 @@ namespace GrapeCity.Win.MultiRow
             switch (StatisticsType)
             {
                 case StatisticsType.Count: return values.Count;
-                case StatisticsType.Average: return values.Count == 0 ? (object)null : Math.Round(values.Average(), 2);
+                case StatisticsType.Average: return values.Count == 0 ? (object)null : values.Average();
                 case StatisticsType.Max: return values.Count == 0 ? (object)null : values.Max();
                 case StatisticsType.Min: return values.Count == 0 ? (object)null : values.Min();
                 default: return values.Sum();

@@ -15,6 +15,7 @@ namespace GrapeCity.Win.MultiRow
     {
         private object value;
         private CellStyle style = new CellStyle();
+        private CellNote note;
 
         public string Name { get; set; }
         public Point Location { get; set; }
@@ -47,10 +48,14 @@ namespace GrapeCity.Win.MultiRow
             set
             {
                 PropertyDescriptor bound = BoundField();
-                if (bound == null) { this.value = value; return; }
-                bound.SetValue(Row.DataItem, value ?? DBNull.Value);
+                if (bound == null) this.value = value;
+                else bound.SetValue(Row.DataItem, value ?? DBNull.Value);
+                Repaint();
             }
         }
+
+        /// <summary>Shows a change made from code at once.</summary>
+        internal void Repaint() => Section?.Grid?.Invalidate();
 
         private PropertyDescriptor BoundField()
         {
@@ -69,12 +74,35 @@ namespace GrapeCity.Win.MultiRow
         public ResizeMode ResizeMode { get; set; }
         public string ToolTipText { get; set; }
         public CellValidatorCollection Validators { get; private set; } = new CellValidatorCollection();
-        public CellNote Note { get; set; }
 
-        /// <summary>A collapsed cell is neither painted nor hit.</summary>
+        public CellNote Note
+        {
+            get => note;
+            set
+            {
+                note = value;
+                if (value != null) value.Owner = this;
+                Repaint();
+            }
+        }
+
+        /// <summary>A collapsed cell is neither painted nor hit, nor are the cells of the sections below it within its span.</summary>
         public bool IsCollapsed { get; private set; }
-        public void Collapse() => IsCollapsed = true;
-        public void Expand() => IsCollapsed = false;
+
+        public void Collapse()
+        {
+            IsCollapsed = true;
+            Repaint();
+        }
+
+        public void Expand()
+        {
+            IsCollapsed = false;
+            Repaint();
+        }
+
+        /// <summary>A click at the point (from the cell's top left) of a cell that is not read-only: by default nothing.</summary>
+        internal virtual void ClickAt(Point at, Size size, Font font) { }
 
         /// <summary>Draws the cell's content: by default its text.</summary>
         internal virtual void PaintContent(Graphics g, Rectangle bounds, string text, Font font, Color fore, StringFormat format)
@@ -82,6 +110,9 @@ namespace GrapeCity.Win.MultiRow
             using (Brush brush = new SolidBrush(fore))
                 g.DrawString(text, font, brush, Rectangle.Inflate(bounds, -2, 0), format);
         }
+
+        /// <summary>The line of PaintLines at the point.</summary>
+        internal static int LineAt(Point at, Font font) => Math.Max(0, at.Y - 1) / font.Height;
 
         internal static void PaintLines(Graphics g, Rectangle bounds, IEnumerable<string> lines, Font font, Color fore)
         {
@@ -102,7 +133,7 @@ namespace GrapeCity.Win.MultiRow
             copy.style = style.Clone();
             copy.Validators = Validators.Copy();
             copy.FailedActions = new List<CellValidateAction>();
-            copy.Note = Note?.Copy();
+            copy.Note = note?.Copy();
             copy.Row = null;
             copy.Section = null;
             return copy;
@@ -169,6 +200,12 @@ namespace GrapeCity.Win.MultiRow
     {
         internal override void PaintContent(Graphics g, Rectangle bounds, string text, Font font, Color fore, StringFormat format)
             => PaintLines(g, bounds, Items.Select(i => (Value != null && i.Equals(Value) ? "> " : "  ") + i), font, fore);
+
+        internal override void ClickAt(Point at, Size size, Font font)
+        {
+            int line = LineAt(at, font);
+            if (line < Items.Count) Value = Items[line];
+        }
     }
 
     public class ListLabelCell : ListCell
@@ -184,6 +221,12 @@ namespace GrapeCity.Win.MultiRow
     {
         internal override void PaintContent(Graphics g, Rectangle bounds, string text, Font font, Color fore, StringFormat format)
             => PaintLines(g, bounds, Items.Select((item, i) => (Value is int n && n == i ? "(o) " : "( ) ") + item), font, fore);
+
+        internal override void ClickAt(Point at, Size size, Font font)
+        {
+            int line = LineAt(at, font);
+            if (line < Items.Count) Value = line;
+        }
     }
 
     public class CheckBoxCell : Cell
@@ -227,10 +270,19 @@ namespace GrapeCity.Win.MultiRow
             => ThousandsSeparator && string.IsNullOrEmpty(format) && v is IFormattable ? base.FormatValue(v, "#,0.##") : base.FormatValue(v, format);
     }
 
+    /// <summary>Edits through its Mask, keeping the characters typed; shows them in the mask as DisplayTextMaskFormat says.</summary>
     public class MaskedTextBoxCell : Cell
     {
         public string Mask { get; set; }
-        public MaskFormat DisplayTextMaskFormat { get; set; }
+        public MaskFormat DisplayTextMaskFormat { get; set; } = MaskFormat.IncludeLiterals;
+
+        internal override string FormatValue(object v, string format)
+        {
+            if (v == null || string.IsNullOrEmpty(Mask)) return base.FormatValue(v, format);
+            MaskedTextProvider provider = new MaskedTextProvider(Mask);
+            provider.Set(v.ToString());
+            return provider.ToString((DisplayTextMaskFormat & MaskFormat.IncludePrompt) != 0, (DisplayTextMaskFormat & MaskFormat.IncludeLiterals) != 0);
+        }
     }
 
     public class ProgressBarCell : Cell
@@ -251,6 +303,9 @@ namespace GrapeCity.Win.MultiRow
             g.DrawLine(SystemPens.ControlDark, bounds.X + 4, y, bounds.Right - 4, y);
             g.FillRectangle(SystemBrushes.Highlight, bounds.X + 2 + (bounds.Width - 10) * value / 10, y - 5, 6, 10);
         }
+
+        internal override void ClickAt(Point at, Size size, Font font)
+            => Value = Math.Max(0, Math.Min(10, (int)Math.Round((at.X - 5) * 10.0 / Math.Max(1, size.Width - 10))));
     }
 
     public class ImageCell : Cell

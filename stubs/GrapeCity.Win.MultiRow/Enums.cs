@@ -20,7 +20,7 @@ namespace GrapeCity.Win.MultiRow
     public enum LayoutMode { LeftToRight }
     public enum LineAdjustment { Auto, Default, Enabled, Fixed, Inherit, None, Normal }
     public enum LineStyle { Custom, DashDot, DashDotDot, Dashed, Dot, DotDash, DotDot, DotGel, Dotted, Double, DoubleLine, DoubleThin, Flat, Hair, InsetDouble, Medium, MediumDashDot, MediumDashDotDot, MediumDashed, MediumDotted, None, Raised, Single, SlantedDashDot, Solid, Thick, Thin, VeryWide }
-    public enum MultiRowComboBoxStyle { DropDown }
+    public enum MultiRowComboBoxStyle { DropDownList, DropDown }
     public enum MultiRowContentAlignment { BottomLeft, BottomRight, MiddleCenter, MiddleLeft, MiddleRight, TopCenter }
     public enum MultiRowHatchStyle { None, NotDefined, NotSet }
     public enum MultiRowSelectionMode { Cell, CellName, CellSelect, None }

@@ -118,15 +118,27 @@ namespace GrapeCity.Win.MultiRow
         }
     }
 
+    /// <summary>Its text, until another is set, names its order.</summary>
     public class SortToolStripItem : ToolStripMenuItem
     {
-        public SortOrder SortOrder { get; set; } = SortOrder.Ascending;
+        private SortOrder sortOrder;
 
-        public override string Text
+        public SortToolStripItem()
         {
-            get => string.IsNullOrEmpty(base.Text) ? (SortOrder == SortOrder.Descending ? "Sort Descending" : "Sort Ascending") : base.Text;
-            set => base.Text = value;
+            SortOrder = SortOrder.Ascending;
         }
+
+        public SortOrder SortOrder
+        {
+            get => sortOrder;
+            set
+            {
+                if (string.IsNullOrEmpty(Text) || Text == OrderText(sortOrder)) Text = OrderText(value);
+                sortOrder = value;
+            }
+        }
+
+        private static string OrderText(SortOrder order) => order == SortOrder.Descending ? "Sort Descending" : "Sort Ascending";
 
         protected override void OnClick(EventArgs e)
         {
@@ -138,10 +150,9 @@ namespace GrapeCity.Win.MultiRow
 
     public class ShowAllToolStripItem : ToolStripMenuItem
     {
-        public override string Text
+        public ShowAllToolStripItem()
         {
-            get => string.IsNullOrEmpty(base.Text) ? "(Show All)" : base.Text;
-            set => base.Text = value;
+            Text = "(Show All)";
         }
 
         protected override void OnClick(EventArgs e)

@@ -4,13 +4,15 @@
 // left-to-right template) with a scroll bar for the rows. It raises the paint, mouse and
 // current-cell events, edits a cell in a text or combo box over it, validates what was typed,
 // sorts and filters rows from the header drop-downs, shows cell notes, runs the shortcut keys
-// and opens popups. Printing, zoom, freezing, themes and resizing are left out.
+// and opens popups. A template wider than the grid scrolls sideways, the frozen cells at either
+// edge staying in place. Printing, zoom, freeze lines, themes and resizing are left out.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
+using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Media;
 using System.Reflection;
@@ -29,6 +31,7 @@ namespace GrapeCity.Win.MultiRow
         private int rowCount;
         private CellPosition currentCellPosition = CellPosition.Empty;
         private ScrollBar scrollBar = new VScrollBar { Dock = DockStyle.Right };
+        private readonly HScrollBar hScrollBar = new HScrollBar { Dock = DockStyle.Bottom, Visible = false };
         private ScrollBars scrollBars = ScrollBars.Both;
         private readonly Dictionary<int, Func<object, bool>> filters = new Dictionary<int, Func<object, bool>>();
         private readonly ToolTip toolTip = new ToolTip();
@@ -46,6 +49,8 @@ namespace GrapeCity.Win.MultiRow
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.Selectable, true);
             BackColor = SystemColors.AppWorkspace;
             Columns = new ColumnCollection(this);
+            hScrollBar.ValueChanged += (s, e) => { EndEdit(true); Invalidate(); };
+            Controls.Add(hScrollBar);
             AttachScrollBar();
         }
 
@@ -147,7 +152,7 @@ namespace GrapeCity.Win.MultiRow
                 currentCellPosition = value;
                 Invalidate();
                 CurrentCellChanged?.Invoke(this, EventArgs.Empty);
-                if (EditMode == EditMode.EditOnEnter && value.Scope == CellScope.Row && !value.IsEmpty) BeginEdit(false);
+                if (EditMode == EditMode.EditOnEnter && !value.IsEmpty) BeginEdit(false);
             }
         }
 
@@ -274,9 +279,11 @@ namespace GrapeCity.Win.MultiRow
         private int Extent(Section s) => LeftToRight ? s.Width : s.Height;
         private int HeadersExtent => ColumnHeaders.Sum(Extent);
         private int FootersExtent => ColumnFooters.Sum(Extent);
-        private int ClientExtent => LeftToRight ? ClientSize.Width : ClientSize.Height;
+        private int ClientExtent => LeftToRight ? ClientSize.Width : ClientSize.Height - (hScrollBar.Visible ? hScrollBar.Height : 0);
         private int RowsAreaExtent => Math.Max(0, ClientExtent - HeadersExtent - FootersExtent);
         private int ScrollValue => scrollBar.Visible ? scrollBar.Value : 0;
+        private int TemplateWidth => template == null ? 0 : ColumnHeaders.Cast<Section>().Concat(ColumnFooters).Select(s => s.Width).Concat(new[] { template.Row.Width }).Max();
+        private int ViewWidth => ClientSize.Width - (scrollBar.Visible && !LeftToRight ? scrollBar.Width : 0);
 
         private Rectangle RowsArea => LeftToRight
             ? new Rectangle(HeadersExtent, 0, RowsAreaExtent, ClientSize.Height)
@@ -301,6 +308,11 @@ namespace GrapeCity.Win.MultiRow
 
         private void UpdateScrollBar()
         {
+            hScrollBar.Visible = !LeftToRight && scrollBars != ScrollBars.None && TemplateWidth > ViewWidth;
+            hScrollBar.Maximum = TemplateWidth;
+            hScrollBar.LargeChange = Math.Max(1, ViewWidth);
+            hScrollBar.SmallChange = 20;
+            hScrollBar.Value = Math.Min(hScrollBar.Value, Math.Max(0, TemplateWidth - ViewWidth));
             int total = Rows.Where(r => r.Visible).Sum(Extent);
             scrollBar.Visible = scrollBars != ScrollBars.None;
             scrollBar.Maximum = Math.Max(0, total);
@@ -329,14 +341,45 @@ namespace GrapeCity.Win.MultiRow
         internal Rectangle BoundsOf(Cell cell)
         {
             foreach (KeyValuePair<Section, Point> s in VisibleSections())
-                if (s.Key == cell.Section) return new Rectangle(cell.Location.X + s.Value.X, cell.Location.Y + s.Value.Y, cell.Size.Width, cell.Size.Height);
+                if (s.Key == cell.Section) return CellBounds(cell, s.Value);
             return Rectangle.Empty;
+        }
+
+        /// <summary>-1 for a cell frozen at the left (through FreezeLeftCellName), 1 at the right (from FreezeRightCellName), else 0.</summary>
+        private int Frozen(Cell cell)
+        {
+            Cell left = string.IsNullOrEmpty(FreezeLeftCellName) ? null : template.Row.Cells[FreezeLeftCellName];
+            Cell right = string.IsNullOrEmpty(FreezeRightCellName) ? null : template.Row.Cells[FreezeRightCellName];
+            if (left != null && cell.Location.X + cell.Size.Width <= left.Location.X + left.Size.Width) return -1;
+            return right != null && cell.Location.X >= right.Location.X ? 1 : 0;
+        }
+
+        /// <summary>The cell on screen in its section at origin: frozen cells stay at their edge while the others scroll sideways.</summary>
+        private Rectangle CellBounds(Cell cell, Point origin)
+        {
+            int frozen = hScrollBar.Visible ? Frozen(cell) : -1;
+            int shift = frozen < 0 ? 0 : frozen > 0 ? ViewWidth - TemplateWidth : -hScrollBar.Value;
+            return new Rectangle(cell.Location.X + origin.X + shift, cell.Location.Y + origin.Y, cell.Size.Width, cell.Size.Height);
+        }
+
+        /// <summary>Where the cells that scroll sideways show: between the frozen cells at the left and at the right.</summary>
+        private Rectangle ScrollingBand()
+        {
+            Cell left = string.IsNullOrEmpty(FreezeLeftCellName) ? null : template.Row.Cells[FreezeLeftCellName];
+            Cell right = string.IsNullOrEmpty(FreezeRightCellName) ? null : template.Row.Cells[FreezeRightCellName];
+            int from = left == null ? 0 : left.Location.X + left.Size.Width;
+            int to = right == null ? ViewWidth : right.Location.X + ViewWidth - TemplateWidth;
+            return new Rectangle(from, 0, Math.Max(0, to - from), ClientSize.Height);
         }
 
         /// <summary>Whether the cell is hidden: invisible, collapsed, or in (or over) a collapsed column.</summary>
         internal bool IsHidden(Cell cell)
         {
             if (!cell.Visible || cell.IsCollapsed) return true;
+            // A collapsed header cell hides the cells of the sections below it within its span.
+            int headers = cell.Section is ColumnHeader h ? ColumnHeaders.IndexOf(h) : ColumnHeaders.Count;
+            if (ColumnHeaders.Take(headers).SelectMany(s => s.Cells).Any(c => c.IsCollapsed && c.Location.X <= cell.Location.X && cell.Location.X + cell.Size.Width <= c.Location.X + c.Size.Width))
+                return true;
             if (CollapsedColumns.Count == 0) return false;
             if (cell.Section is Row) return CollapsedColumns.Contains(cell.CellIndex);
             return CollapsedColumns.Where(i => i < template.Row.Cells.Count).Select(i => template.Row.Cells[i])
@@ -368,7 +411,8 @@ namespace GrapeCity.Win.MultiRow
                 // The cell painted last lies on top.
                 foreach (Cell cell in s.Key.Cells.Reverse())
                 {
-                    bounds = new Rectangle(cell.Location.X + s.Value.X, cell.Location.Y + s.Value.Y, cell.Size.Width, cell.Size.Height);
+                    bounds = CellBounds(cell, s.Value);
+                    if (hScrollBar.Visible && Frozen(cell) == 0 && !ScrollingBand().Contains(p)) continue;
                     if (!IsHidden(cell) && bounds.Contains(p)) return cell;
                 }
             }
@@ -407,7 +451,8 @@ namespace GrapeCity.Win.MultiRow
 
         internal bool IsSelected(Cell cell)
         {
-            if (currentCellPosition.IsEmpty || viewMode == ViewMode.Display || !(cell.Section is Row row)) return false;
+            if (currentCellPosition.IsEmpty || viewMode == ViewMode.Display) return false;
+            if (!(cell.Section is Row row)) return PositionOf(cell).Equals(currentCellPosition);
             if (viewMode == ViewMode.ListBox || viewMode == ViewMode.Row) return currentCellPosition.Scope == CellScope.Row && currentCellPosition.SectionIndex == row.Index;
             return PositionOf(cell).Equals(currentCellPosition);
         }
@@ -417,18 +462,24 @@ namespace GrapeCity.Win.MultiRow
             base.OnPaint(e);
             if (template == null) return;
             List<KeyValuePair<Cell, Rectangle>> painted = new List<KeyValuePair<Cell, Rectangle>>();
+            Rectangle band = ScrollingBand();
             foreach (KeyValuePair<Section, Point> s in VisibleSections())
             {
-                e.Graphics.SetClip(s.Key is Row ? RowsArea : ClientRectangle);
-                Rectangle area = new Rectangle(s.Value, new Size(s.Key.Width, s.Key.Height));
+                Rectangle clip = s.Key is Row ? RowsArea : new Rectangle(0, 0, ViewWidth, ClientExtent);
+                e.Graphics.SetClip(clip);
+                Rectangle area = new Rectangle(s.Value, new Size(Math.Min(s.Key.Width, ViewWidth), s.Key.Height));
+                // A row's area takes its section's colour, over white, before its cells.
+                if (s.Key is Row) e.Graphics.FillRectangle(Brushes.White, area);
                 if (!s.Key.BackColor.IsEmpty) using (Brush brush = new SolidBrush(s.Key.BackColor)) e.Graphics.FillRectangle(brush, area);
                 foreach (Cell cell in s.Key.Cells)
                 {
                     if (IsHidden(cell)) continue;
-                    Rectangle bounds = new Rectangle(cell.Location.X + s.Value.X, cell.Location.Y + s.Value.Y, cell.Size.Width, cell.Size.Height);
+                    Rectangle bounds = CellBounds(cell, s.Value);
+                    e.Graphics.SetClip(hScrollBar.Visible && Frozen(cell) == 0 ? Rectangle.Intersect(clip, band) : clip);
                     PaintCell(e.Graphics, cell, bounds);
                     painted.Add(new KeyValuePair<Cell, Rectangle>(cell, bounds));
                 }
+                e.Graphics.SetClip(clip);
                 s.Key.Border?.Draw(e.Graphics, area);
             }
             e.Graphics.ResetClip();
@@ -471,8 +522,12 @@ namespace GrapeCity.Win.MultiRow
             if (cell.Note != null) g.FillPolygon(Brushes.Red, new[] { new Point(bounds.Right - 6, bounds.Y), new Point(bounds.Right, bounds.Y), new Point(bounds.Right, bounds.Y + 6) });
         }
 
-        internal Color BackColorOf(Cell cell)
+        internal Color BackColorOf(Cell cell) => BackColorOf(cell, out _);
+
+        /// <summary>The colour the cell is filled with; gradient, where two or more gradient colours give it, the colours to blend.</summary>
+        private Color BackColorOf(Cell cell, out Color[] gradient)
         {
+            gradient = null;
             CellStyleNotify invalid = cell.FailedActions.OfType<CellStyleNotify>().FirstOrDefault();
             if (invalid?.InvalidCellStyle != null && !invalid.InvalidCellStyle.BackColor.IsEmpty) return invalid.InvalidCellStyle.BackColor;
             // Selected cells take the selection colour; in the default view mode only where a style sets one.
@@ -480,8 +535,9 @@ namespace GrapeCity.Win.MultiRow
             if (selection.A > 0) return selection;
             Color back = Resolve(cell, "BackColor", Color.Empty);
             if (!back.IsEmpty) return back;
-            Color[] gradient = Resolve<GradientEffect>(cell, "BackgroundGradientEffect", null)?.Colors ?? Resolve<Color[]>(cell, "GradientColors", null);
-            if (gradient != null && gradient.Length > 0) return gradient[0];
+            Color[] colors = Resolve<GradientEffect>(cell, "BackgroundGradientEffect", null)?.Colors ?? Resolve<Color[]>(cell, "GradientColors", null);
+            if (colors != null && colors.Length > 1) gradient = colors;
+            if (colors != null && colors.Length > 0) return colors[0];
             // An opaque section back colour shows through the cells that set none.
             if (cell.Section.BackColor.A == 255) return Color.Empty;
             return cell is HeaderCell ? SystemColors.Control : SystemColors.Window;
@@ -489,8 +545,32 @@ namespace GrapeCity.Win.MultiRow
 
         private void PaintBackground(Graphics g, Cell cell, Rectangle bounds)
         {
-            Color back = BackColorOf(cell);
-            if (!back.IsEmpty) using (Brush brush = new SolidBrush(back)) g.FillRectangle(brush, bounds);
+            Color back = BackColorOf(cell, out Color[] gradient);
+            GradientEffect effect = Resolve<GradientEffect>(cell, "BackgroundGradientEffect", null);
+            GradientStyle style = effect?.Colors != null ? effect.Style : Resolve(cell, "GradientStyle", GradientStyle.Linear);
+            if (gradient != null && style != GradientStyle.None && bounds.Width > 0 && bounds.Height > 0)
+            {
+                GradientDirection direction = effect?.Colors != null ? effect.Direction : Resolve(cell, "GradientDirection", GradientDirection.Default);
+                using (LinearGradientBrush brush = new LinearGradientBrush(bounds, Color.Black, Color.White, GradientAngle(style, direction)))
+                {
+                    brush.InterpolationColors = new ColorBlend { Colors = gradient, Positions = gradient.Select((c, i) => i / (float)(gradient.Length - 1)).ToArray() };
+                    g.FillRectangle(brush, bounds);
+                }
+            }
+            else if (!back.IsEmpty)
+            {
+                using (Brush brush = new SolidBrush(back)) g.FillRectangle(brush, bounds);
+            }
+        }
+
+        /// <summary>The angle of a linear gradient: across (0), down (90) or diagonal, turned round for the backward directions.</summary>
+        private static float GradientAngle(GradientStyle style, GradientDirection direction)
+        {
+            float angle = style == GradientStyle.Vertical || direction == GradientDirection.Down || direction == GradientDirection.TopToBottom ? 90
+                : style == GradientStyle.ForwardDiagonal || direction == GradientDirection.TopLeftToBottomRight || direction == GradientDirection.RightDown ? 45
+                : style == GradientStyle.BackwardDiagonal || direction == GradientDirection.DownLeft ? 135 : 0;
+            bool backward = direction == GradientDirection.Backward || direction == GradientDirection.Reverse || direction == GradientDirection.RightToLeft || direction == GradientDirection.Left;
+            return backward ? angle + 180 : angle;
         }
 
         private void PaintBorder(Graphics g, Cell cell, Rectangle bounds)
@@ -506,6 +586,20 @@ namespace GrapeCity.Win.MultiRow
             if (image != null) g.DrawImage(image, bounds.X + 2, bounds.Y + (bounds.Height - image.Height) / 2, image.Width, image.Height);
             Color fore = IsSelected(cell) ? Resolve(cell, "SelectionForeColor", viewMode == ViewMode.Default ? resolved.ForeColor : SystemColors.HighlightText) : resolved.ForeColor;
             string text = cell.FormatValue(value, Resolve<string>(cell, "Format", null));
+            float angle = Resolve(cell, "TextAngle", 0f);
+            if (Resolve(cell, "TextVertical", MultiRowTriState.Default) == MultiRowTriState.True) text = string.Join("\n", text.ToCharArray());
+            if (angle != 0)
+            {
+                // Turned about the cell's centre, counter-clockwise for a positive angle.
+                GraphicsState state = g.Save();
+                g.TranslateTransform(bounds.X + bounds.Width / 2f, bounds.Y + bounds.Height / 2f);
+                g.RotateTransform(-angle);
+                using (Brush brush = new SolidBrush(fore))
+                using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+                    g.DrawString(text, resolved.Font, brush, 0, 0, center);
+                g.Restore(state);
+                return;
+            }
             using (StringFormat format = ToStringFormat(Resolve(cell, "TextAlign", MultiRowContentAlignment.MiddleLeft),
                 Resolve(cell, "WordWrap", MultiRowTriState.Default) == MultiRowTriState.True || Resolve(cell, "Multiline", MultiRowTriState.Default) == MultiRowTriState.True))
                 cell.PaintContent(g, image == null ? bounds : new Rectangle(bounds.X + image.Width + 2, bounds.Y, Math.Max(0, bounds.Width - image.Width - 2), bounds.Height), text, resolved.Font, fore, format);
@@ -551,14 +645,14 @@ namespace GrapeCity.Win.MultiRow
         public bool BeginEdit(bool selectAll)
         {
             Cell cell = CellAt(currentCellPosition);
-            if (editor != null || cell == null || !(cell.Section is Row) || cell.ReadOnly || cell is HeaderCell || cell is SummaryCell
+            if (editor != null || cell == null || IsReadOnly(cell) || cell is HeaderCell || cell is SummaryCell
                 || cell is CheckBoxCell || cell is ButtonCell || cell is PopupCell || cell is LabelCell || cell is ShapeCell
                 || viewMode == ViewMode.Display || viewMode == ViewMode.ListBox) return false;
             Rectangle bounds = BoundsOf(cell);
             if (bounds.IsEmpty) return false;
             if (cell is ComboBoxCell combo && (combo.Items.Count > 0 || combo.DataSource != null))
             {
-                ComboBox box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+                ComboBox box = new ComboBox { DropDownStyle = combo.DropDownStyle == MultiRowComboBoxStyle.DropDown ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList };
                 if (combo.DataSource != null)
                 {
                     box.DataSource = combo.DataSource;
@@ -570,6 +664,10 @@ namespace GrapeCity.Win.MultiRow
                     box.Items.AddRange(combo.Items.ToArray());
                 }
                 editor = box;
+            }
+            else if (cell is MaskedTextBoxCell masked && !string.IsNullOrEmpty(masked.Mask))
+            {
+                editor = new MaskedTextBox(masked.Mask) { Text = Convert.ToString(cell.Value), BorderStyle = BorderStyle.None, TextMaskFormat = MaskFormat.ExcludePromptAndLiterals };
             }
             else
             {
@@ -584,9 +682,10 @@ namespace GrapeCity.Win.MultiRow
             {
                 if (UsesValueMember(cell) && cell.Value != null) list.SelectedValue = cell.Value;
                 else list.SelectedItem = cell.Value;
+                if (list.SelectedIndex < 0 && list.DropDownStyle == ComboBoxStyle.DropDown) list.Text = Convert.ToString(cell.Value);
             }
             editor.Focus();
-            if (editor is TextBox text)
+            if (editor is TextBoxBase text)
             {
                 if (selectAll) text.SelectAll();
                 else text.SelectionStart = text.TextLength;
@@ -596,6 +695,23 @@ namespace GrapeCity.Win.MultiRow
         }
 
         private static bool UsesValueMember(Cell cell) => cell is ComboBoxCell c && c.DataSource != null && !string.IsNullOrEmpty(c.ValueMember);
+
+        /// <summary>The chosen item (its ValueMember where bound), the text typed into an editable combo, else the cell's value unchanged.</summary>
+        private static object ComboValue(Cell cell, ComboBox box)
+        {
+            bool typed = box.DropDownStyle == ComboBoxStyle.DropDown && box.Text.Length > 0 && (box.SelectedIndex < 0 || box.Text != box.GetItemText(box.SelectedItem));
+            if (typed) return ParseValue(cell, box.Text);
+            if (box.SelectedIndex < 0) return cell.Value;
+            return UsesValueMember(cell) ? box.SelectedValue : box.SelectedItem;
+        }
+
+        /// <summary>A header cell's template section, whose ReadOnly and Selectable apply to its cells.</summary>
+        private ColumnHeaderSection TemplateSection(Cell cell) => cell.Section is ColumnHeader h ? template.ColumnHeaders[ColumnHeaders.IndexOf(h)] : null;
+
+        /// <summary>Whether a click makes the cell current: a selectable cell of a row, a footer or a selectable header section.</summary>
+        private bool CanBeCurrent(Cell cell) => cell.Selectable && !(cell is HeaderCell) && (TemplateSection(cell)?.Selectable ?? true);
+
+        private bool IsReadOnly(Cell cell) => cell.ReadOnly || (TemplateSection(cell)?.ReadOnly ?? false);
 
         private void Editor_KeyDown(object sender, KeyEventArgs e)
         {
@@ -617,7 +733,7 @@ namespace GrapeCity.Win.MultiRow
             editingCell = null;
             if (commit)
             {
-                object typed = closing is ComboBox box ? (UsesValueMember(cell) ? box.SelectedValue : box.SelectedItem) : ParseValue(cell, closing.Text);
+                object typed = closing is ComboBox box ? ComboValue(cell, box) : ParseValue(cell, closing.Text);
                 if (!(typed is Exception)) cell.Value = typed;
             }
             Controls.Remove(closing);
@@ -738,10 +854,18 @@ namespace GrapeCity.Win.MultiRow
         {
             base.OnKeyPress(e);
             if (editor != null || char.IsControl(e.KeyChar)) return;
-            if ((EditMode == EditMode.EditOnKeystrokeOrShortcutKey || EditMode == EditMode.EditOnEnter) && BeginEdit(false) && editor is TextBox text)
+            if ((EditMode == EditMode.EditOnKeystrokeOrShortcutKey || EditMode == EditMode.EditOnEnter) && BeginEdit(false))
             {
-                text.Text = e.KeyChar.ToString();
-                text.SelectionStart = 1;
+                if (editor is TextBoxBase text)
+                {
+                    text.Text = e.KeyChar.ToString();
+                    text.SelectionStart = text.TextLength;
+                }
+                else if (editor is ComboBox box && box.DropDownStyle == ComboBoxStyle.DropDown)
+                {
+                    box.Text = e.KeyChar.ToString();
+                    box.SelectionStart = 1;
+                }
                 e.Handled = true;
             }
         }
@@ -774,6 +898,13 @@ namespace GrapeCity.Win.MultiRow
             Invalidate();
         }
 
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            hoverCell = null;
+            Invalidate();
+        }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
@@ -786,7 +917,7 @@ namespace GrapeCity.Win.MultiRow
             {
                 HeaderClick(header, bounds, e.Location);
             }
-            else if (cell.Selectable && !(cell is HeaderCell) && cell.Section is Row)
+            else if (CanBeCurrent(cell))
             {
                 CurrentCellPosition = position;
             }
@@ -826,7 +957,7 @@ namespace GrapeCity.Win.MultiRow
             Cell cell = CellAt(e.Location, out _);
             if (cell == null) return;
             CellPosition position = PositionOf(cell);
-            bool editable = e.Button == MouseButtons.Left && !cell.ReadOnly && viewMode != ViewMode.Display && viewMode != ViewMode.ListBox;
+            bool editable = e.Button == MouseButtons.Left && !IsReadOnly(cell) && viewMode != ViewMode.Display && viewMode != ViewMode.ListBox;
             if (editable && cell is CheckBoxCell check && cell.Section is Row)
             {
                 check.Value = check.Checked ? check.FalseValue : check.TrueValue;
@@ -837,6 +968,11 @@ namespace GrapeCity.Win.MultiRow
                 OpenPopup(popup);
                 Invalidate();
             }
+            else if (editable)
+            {
+                Rectangle bounds = BoundsOf(cell);
+                cell.ClickAt(new Point(e.X - bounds.X, e.Y - bounds.Y), bounds.Size, Resolve(cell, "Font", Font));
+            }
             CellClick?.Invoke(this, new CellEventArgs(position.Scope, position.SectionIndex, position.CellIndex, cell.Name));
             CellMouseClick?.Invoke(this, MouseArgs(cell, position, e));
         }
@@ -844,7 +980,7 @@ namespace GrapeCity.Win.MultiRow
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
             base.OnMouseDoubleClick(e);
-            if (EditMode != EditMode.EditProgrammatically && CellAt(e.Location, out _) is Cell cell && cell.Section is Row) BeginEdit(false);
+            if (EditMode != EditMode.EditProgrammatically && CellAt(e.Location, out _) is Cell cell && PositionOf(cell).Equals(currentCellPosition)) BeginEdit(false);
         }
 
         /// <summary>Opens the cell's popup, a common dialog or a form of the type given; on OK the member PopupValueMember names becomes the value.</summary>

@@ -13,8 +13,22 @@ namespace GrapeCity.Win.MultiRow
     /// <summary>A note beside a cell: drawn always (AlwaysShown) or while the mouse is over the cell (HoverShown).</summary>
     public class CellNote
     {
+        private CellNoteDisplayMode displayMode = CellNoteDisplayMode.HoverShown;
+
         public string Text { get; set; }
-        public CellNoteDisplayMode DisplayMode { get; set; } = CellNoteDisplayMode.HoverShown;
+
+        public CellNoteDisplayMode DisplayMode
+        {
+            get => displayMode;
+            set
+            {
+                displayMode = value;
+                Owner?.Repaint();
+            }
+        }
+
+        /// <summary>The cell the note was last given to.</summary>
+        internal Cell Owner { get; set; }
 
         internal CellNote Copy() => (CellNote)MemberwiseClone();
     }
@@ -64,8 +78,9 @@ namespace GrapeCity.Win.MultiRow
     }
 
     /// <summary>
-    /// A plain dialog listing the keys and their actions; OK gives a new manager with the list as
-    /// edited, Cancel the manager it was handed.
+    /// A plain dialog listing the keys and their actions by name, a row to each, where rows can be
+    /// typed in or deleted; OK gives a new manager with the list as edited, Cancel the manager it
+    /// was handed.
     /// </summary>
     public class ShortcutKeyManagerEditor : UITypeEditor
     {
@@ -74,27 +89,27 @@ namespace GrapeCity.Win.MultiRow
         public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
             ShortcutKeyManager manager = value as ShortcutKeyManager ?? new ShortcutKeyManager();
-            using (Form form = new Form { Text = "Shortcut keys", FormBorderStyle = FormBorderStyle.FixedDialog, ClientSize = new Size(330, 260), StartPosition = FormStartPosition.CenterScreen })
+            using (Form form = new Form { Text = "Shortcut keys", FormBorderStyle = FormBorderStyle.FixedDialog, ClientSize = new Size(330, 280), StartPosition = FormStartPosition.CenterScreen })
             {
                 DataGridView list = new DataGridView { Name = "keys", Location = new Point(10, 10), Size = new Size(310, 200), AllowUserToAddRows = true, RowHeadersVisible = false };
-                DataGridViewComboBoxColumn keyColumn = new DataGridViewComboBoxColumn { HeaderText = "Key", Width = 140, ValueType = typeof(Keys) };
-                keyColumn.Items.AddRange(Enum.GetValues(typeof(Keys)).Cast<object>().Distinct().ToArray());
-                DataGridViewComboBoxColumn actionColumn = new DataGridViewComboBoxColumn { HeaderText = "Action", Width = 140, ValueType = typeof(string) };
-                actionColumn.Items.AddRange(SelectionActions.All.Select(a => (object)a.Name).ToArray());
-                list.Columns.AddRange(keyColumn, actionColumn);
-                foreach (KeyValuePair<Keys, GridAction> pair in manager.Actions) list.Rows.Add(pair.Key, pair.Value.Name);
-                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(160, 225) };
-                Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(245, 225) };
-                form.Controls.AddRange(new Control[] { list, ok, cancel });
+                list.Columns.Add("key", "Key");
+                list.Columns.Add("action", "Action");
+                list.Columns[0].Width = list.Columns[1].Width = 150;
+                foreach (KeyValuePair<Keys, GridAction> pair in manager.Actions) list.Rows.Add(pair.Key.ToString(), pair.Value.Name);
+                Label actions = new Label { Text = "Actions: " + string.Join(", ", SelectionActions.All.Select(a => a.Name)), Location = new Point(10, 215), AutoSize = true };
+                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(160, 245) };
+                Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(245, 245) };
+                form.Controls.AddRange(new Control[] { list, actions, ok, cancel });
                 form.AcceptButton = ok;
                 form.CancelButton = cancel;
                 if (EditorDialog.Show(form) != DialogResult.OK) return value;
+                list.EndEdit();
                 ShortcutKeyManager result = new ShortcutKeyManager();
                 result.Actions.Clear();
                 foreach (DataGridViewRow row in list.Rows)
                 {
-                    GridAction action = SelectionActions.All.FirstOrDefault(a => a.Name == row.Cells[1].Value as string);
-                    if (row.Cells[0].Value is Keys key && action != null) result.Actions[key] = action;
+                    GridAction action = SelectionActions.All.FirstOrDefault(a => string.Equals(a.Name, Convert.ToString(row.Cells[1].Value), StringComparison.OrdinalIgnoreCase));
+                    if (Enum.TryParse(Convert.ToString(row.Cells[0].Value), true, out Keys key) && action != null) result.Actions[key] = action;
                 }
                 return result;
             }

@@ -102,12 +102,19 @@ namespace Demo.Tests
 
                 ShortcutKeyManager before = host.Grid.ShortcutKeyManager;
                 bool opened = false;
-                EditorDialog.Show = form => { opened = true; return DialogResult.OK; };
+                EditorDialog.Show = form =>
+                {
+                    opened = true;
+                    DemoHost.Find<DataGridView>(form, "keys").Rows.Add("Tab", "MoveRight");
+                    return DialogResult.OK;
+                };
                 host.Control<Button>("button1").PerformClick();
                 Assert.True(opened);
                 Assert.NotSame(before, host.Grid.ShortcutKeyManager);
                 host.Key(Keys.Up);
                 Assert.Equal(new CellPosition(3, 1), host.Grid.CurrentCellPosition);
+                host.Key(Keys.Tab);
+                Assert.Equal(new CellPosition(3, 2), host.Grid.CurrentCellPosition);
             }
         }
 

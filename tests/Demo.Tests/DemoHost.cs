@@ -38,8 +38,14 @@ namespace Demo.Tests
         public void Click(Cell cell, MouseButtons button = MouseButtons.Left, bool rightEdge = false)
         {
             Rectangle bounds = Grid.BoundsOf(cell);
-            Point at = rightEdge ? new Point(bounds.Right - 4, bounds.Y + bounds.Height / 2) : new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2);
-            MouseEventArgs args = new MouseEventArgs(button, 1, at.X, at.Y, 0);
+            ClickAt(cell, rightEdge ? bounds.Width - 4 : bounds.Width / 2, bounds.Height / 2, button);
+        }
+
+        /// <summary>A mouse press and click at the point (from the cell's top left).</summary>
+        public void ClickAt(Cell cell, int x, int y, MouseButtons button = MouseButtons.Left)
+        {
+            Rectangle bounds = Grid.BoundsOf(cell);
+            MouseEventArgs args = new MouseEventArgs(button, 1, bounds.X + x, bounds.Y + y, 0);
             Invoke("OnMouseDown", args);
             Invoke("OnMouseClick", args);
             Invoke("OnMouseUp", args);
@@ -59,13 +65,14 @@ namespace Demo.Tests
 
         public void Type(char c) => Invoke("OnKeyPress", new KeyPressEventArgs(c));
 
-        /// <summary>Types the text into the cell's editor and presses Enter, as a user edits a cell.</summary>
+        /// <summary>Makes the cell current (a header or footer cell by a click), types the text (none: leaves it as it is) into its editor and presses Enter, as a user edits a cell.</summary>
         public void Edit(Cell cell, string text)
         {
-            Grid.CurrentCellPosition = new CellPosition(cell.Row.Index, cell.Row.Cells.IndexOf(cell));
+            if (cell.Row != null) Grid.CurrentCellPosition = new CellPosition(cell.Row.Index, cell.Row.Cells.IndexOf(cell));
+            else Click(cell);
             Grid.BeginEdit(true);
-            TextBox editor = Grid.Controls.OfType<TextBox>().Single();
-            editor.Text = text;
+            Control editor = Grid.Controls.Cast<Control>().Single(c => c is TextBoxBase || c is ComboBox);
+            if (text != null) editor.Text = text;
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { new KeyEventArgs(Keys.Enter) });
         }
 

@@ -10,13 +10,22 @@ namespace Demo.Tests
     public class DisplayAndAppearanceTests
     {
         [Fact]
-        public void FrozenAreaShowsTheMailsWithTheCellsItsFreezeBoundsName()
+        public void FrozenAreaKeepsItsFrozenCellsInPlaceWhileTheRestScrolls()
         {
             using (DemoHost host = new DemoHost("Frozen area"))
             {
                 Assert.Equal(10, host.Grid.Rows.Count);
-                Assert.Equal("Meeting notes", host.Grid.Rows[0].Cells[host.Grid.FreezeLeftCellName].Value);
-                Assert.NotNull(host.Grid.Rows[0].Cells[host.Grid.FreezeRightCellName]);
+                Row row = host.Grid.Rows[0];
+                Assert.Equal("Meeting notes", row.Cells[host.Grid.FreezeLeftCellName].Value);
+
+                // Scrolled to the end, the frozen cells stay at the left and right edges while the others move.
+                Rectangle subject = host.Grid.BoundsOf(row.Cells["textBoxCell1"]), from = host.Grid.BoundsOf(row.Cells["textBoxCell2"]);
+                HScrollBar scroll = host.Grid.Controls.OfType<HScrollBar>().Single(b => b.Visible);
+                scroll.Value = scroll.Maximum - scroll.LargeChange;
+                Assert.Equal(subject, host.Grid.BoundsOf(row.Cells["textBoxCell1"]));
+                Assert.Equal(from.X - scroll.Value, host.Grid.BoundsOf(row.Cells["textBoxCell2"]).X);
+                Rectangle priority = host.Grid.BoundsOf(row.Cells[host.Grid.FreezeRightCellName]);
+                Assert.True(priority.Right <= host.Grid.ClientSize.Width && priority.Right > host.Grid.ClientSize.Width - 30);
             }
         }
 

@@ -41,9 +41,11 @@ namespace Demo.Tests
                 Cell mark = host.Grid.ColumnHeaders[0].Cells["collapsedMarkCell"];
                 host.Click(mark);
                 Assert.True(host.Grid.ColumnHeaders[0].Cells["collapsedCell"].IsCollapsed);
+                Assert.True(host.Grid.IsHidden(row.Cells["OneMAmountOfMoney"]));
                 Color plus = ((Bitmap)mark.Value).GetPixel(0, 0);
                 host.Click(mark);
                 Assert.False(host.Grid.ColumnHeaders[0].Cells["collapsedCell"].IsCollapsed);
+                Assert.False(host.Grid.IsHidden(row.Cells["OneMAmountOfMoney"]));
                 Assert.NotEqual(plus, ((Bitmap)mark.Value).GetPixel(0, 0));
             }
         }
@@ -88,6 +90,15 @@ namespace Demo.Tests
                 Assert.Equal(1000m, Footer(host, "summaryCell2"));
                 Assert.Equal(50m, Footer(host, "summaryCell4"));
                 Assert.Equal(1050m, Footer(host, "summaryCell3"));
+
+                // The header's order fields and the footer's freight are edited in place, and the freight is taxed.
+                Cell orderId = host.Grid.ColumnHeaders.SelectMany(h => h.Cells).Single(c => c.Name == "numericUpDownCell1");
+                host.Edit(orderId, "10248");
+                Assert.Equal(10248m, orderId.Value);
+                host.Edit(host.Grid.ColumnFooters[0].Cells["numericUpDownCell5"], "500");
+                Assert.Equal(75m, Footer(host, "summaryCell4"));
+                Assert.Equal(1575m, Footer(host, "summaryCell3"));
+                Assert.Equal(3m, host.Grid.Rows[0].Cells["numericUpDownCell9"].Value);
 
                 EditorDialog.Show = form =>
                 {

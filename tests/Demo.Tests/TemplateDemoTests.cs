@@ -35,6 +35,28 @@ namespace Demo.Tests
         }
 
         [Fact]
+        public void CommonCellsTakeAMaskedNumberTypedTextAndClickedChoices()
+        {
+            using (DemoHost host = new DemoHost("CommonCells"))
+            {
+                Row row = host.Grid.Rows[0];
+                Cell masked = row.Cells["maskedTextBoxCell1"];
+                host.Edit(masked, "1234567");
+                Assert.Equal("123-4567", masked.FormatValue(masked.Value, null));
+                host.Edit(row.Cells["comboBoxCell1"], "abc");
+                Assert.Equal("abc", row.Cells["comboBoxCell1"].Value);
+
+                int line = host.Grid.Font.Height;
+                host.ClickAt(row.Cells["radioGroupCell1"], 10, 2 * line + line / 2);
+                Assert.Equal(2, row.Cells["radioGroupCell1"].Value);
+                host.ClickAt(row.Cells["listBoxCell1"], 10, line / 2);
+                Assert.Equal("ListBox1", row.Cells["listBoxCell1"].Value);
+                host.Click(row.Cells["trackBarCell1"], rightEdge: true);
+                Assert.Equal(10, row.Cells["trackBarCell1"].Value);
+            }
+        }
+
+        [Fact]
         public void NewCellShowsItsListBoxShapeAndListLabelCells()
         {
             using (DemoHost host = new DemoHost("NewCell"))
@@ -59,12 +81,21 @@ namespace Demo.Tests
                 Assert.Equal(new object[] { 5m, 1m, 6m, 1.5m, 10m }, new[] { "summaryCell1", "summaryCell2", "summaryCell3", "summaryCell4", "summaryCell5" }.Select(n => row.Cells[n].Value));
                 Assert.Null(host.Grid.Rows[2].Cells["summaryCell1"].Value);
 
+                host.Edit(host.Grid.Rows[2].Cells["Cell1"], "2");
+                host.Edit(host.Grid.Rows[2].Cells["Cell2"], "0");
                 Section footer = host.Grid.ColumnFooters[0];
-                Assert.Equal(11m, footer.Cells["summaryCell6"].Value);
-                Assert.Equal(5.5m, footer.Cells["summaryCell7"].Value);
-                Assert.Equal(2, footer.Cells["summaryCell8"].Value);
+                Assert.Equal(13m, footer.Cells["summaryCell6"].Value);
+                Assert.Equal(11m / 3m, footer.Cells["summaryCell7"].Value);
+                Assert.Equal(3, footer.Cells["summaryCell8"].Value);
                 Assert.Equal(1.5m, footer.Cells["summaryCell9"].Value);
                 Assert.Equal(12m, footer.Cells["summaryCell10"].Value);
+
+                // Rows show over white, not over the grid's grey.
+                using (System.Drawing.Bitmap painted = host.Paint())
+                {
+                    System.Drawing.Rectangle empty = host.Grid.BoundsOf(host.Grid.Rows[3].Cells["Cell1"]);
+                    Assert.True(painted.GetPixel(empty.X + empty.Width / 2, empty.Y + empty.Height / 2).GetBrightness() > 0.9f);
+                }
             }
         }
 
@@ -89,6 +120,10 @@ namespace Demo.Tests
                 Assert.False(((CheckBoxCell)hanako.Cells["genderColor"]).Checked);
                 host.Click(hanako.Cells["genderColor"]);
                 Assert.Equal("M", hanako.Cells["textBoxCell3"].Value);
+
+                // "F" is not among the combo's items: leaving its editor without a choice keeps it.
+                host.Edit(host.Grid.Rows[3].Cells["genderText"], null);
+                Assert.Equal("F", host.Grid.Rows[3].Cells["textBoxCell3"].Value);
             }
         }
 

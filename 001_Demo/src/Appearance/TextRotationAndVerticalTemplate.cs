@@ -10,10 +10,10 @@ namespace Demo.Appearance
         public TextRotationAndVerticalTemplate()
         {
             TemplateLayout.Columns(this, new RowHeaderCell { Name = "rowHeaderCell1", Size = new Size(30, 21), ValueFormat = "%1%" },
-                new TextBoxCell { Name = "textBoxCell1", Size = new Size(120, 80), Value = "Horizontal" },
-                new TextBoxCell { Name = "textBoxCell2", Size = new Size(120, 80), Value = "Rotated 45", Style = new CellStyle { TextAngle = 45F } },
-                new TextBoxCell { Name = "textBoxCell3", Size = new Size(120, 80), Value = "Rotated 90", Style = new CellStyle { TextAngle = 90F } },
-                new TextBoxCell { Name = "textBoxCell4", Size = new Size(60, 80), Value = "Vertical", Style = new CellStyle { TextVertical = MultiRowTriState.True } });
+                new TextBoxCell { Name = "textBoxCell1", Size = new Size(120, 130), Value = "Horizontal" },
+                new TextBoxCell { Name = "textBoxCell2", Size = new Size(120, 130), Value = "Rotated 45", Style = new CellStyle { TextAngle = 45F } },
+                new TextBoxCell { Name = "textBoxCell3", Size = new Size(120, 130), Value = "Rotated 90", Style = new CellStyle { TextAngle = 90F } },
+                new TextBoxCell { Name = "textBoxCell4", Size = new Size(60, 130), Value = "Vertical", Style = new CellStyle { TextVertical = MultiRowTriState.True } });
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Demos
 {
     /// <summary>
     /// Lays out the plain templates of the demos: the row header cell at the left, then the cells
-    /// side by side (on a new line past 900 pixels), each under a column header cell captioned with
+    /// side by side (on a new line past the template's Width, else past 900 pixels), each under a column header cell captioned with
     /// its DataField or name, and a corner header cell above the row header.
     /// </summary>
     internal static class TemplateLayout
@@ -18,7 +18,7 @@ namespace Demos
             int x = rowHeader.Size.Width, y = 0, lineHeight = 0, index = 1;
             foreach (Cell cell in cells)
             {
-                if (x + cell.Size.Width > MaxWidth)
+                if (x + cell.Size.Width > (template.Width > 0 ? template.Width : MaxWidth))
                 {
                     x = rowHeader.Size.Width;
                     y += lineHeight;
