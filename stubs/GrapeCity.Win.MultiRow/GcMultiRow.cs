@@ -465,7 +465,7 @@ namespace GrapeCity.Win.MultiRow
             Rectangle band = ScrollingBand();
             foreach (KeyValuePair<Section, Point> s in VisibleSections())
             {
-                Rectangle clip = s.Key is Row ? RowsArea : new Rectangle(0, 0, ViewWidth, ClientExtent);
+                Rectangle clip = s.Key is Row ? RowsArea : LeftToRight ? ClientRectangle : new Rectangle(0, 0, ViewWidth, ClientExtent);
                 e.Graphics.SetClip(clip);
                 Rectangle area = new Rectangle(s.Value, new Size(Math.Min(s.Key.Width, ViewWidth), s.Key.Height));
                 // A row's area takes its section's colour, over white, before its cells.
