@@ -348,11 +348,12 @@ namespace GrapeCity.Win.MultiRow
         /// <summary>-1 for a cell frozen at the left (through FreezeLeftCellName), 1 at the right (from FreezeRightCellName), else 0.</summary>
         private int Frozen(Cell cell)
         {
-            Cell left = string.IsNullOrEmpty(FreezeLeftCellName) ? null : template.Row.Cells[FreezeLeftCellName];
-            Cell right = string.IsNullOrEmpty(FreezeRightCellName) ? null : template.Row.Cells[FreezeRightCellName];
+            Cell left = FreezeCell(FreezeLeftCellName), right = FreezeCell(FreezeRightCellName);
             if (left != null && cell.Location.X + cell.Size.Width <= left.Location.X + left.Size.Width) return -1;
             return right != null && cell.Location.X >= right.Location.X ? 1 : 0;
         }
+
+        private Cell FreezeCell(string name) => string.IsNullOrEmpty(name) ? null : template.Row.Cells[name];
 
         /// <summary>The cell on screen in its section at origin: frozen cells stay at their edge while the others scroll sideways.</summary>
         private Rectangle CellBounds(Cell cell, Point origin)
@@ -365,8 +366,7 @@ namespace GrapeCity.Win.MultiRow
         /// <summary>Where the cells that scroll sideways show: between the frozen cells at the left and at the right.</summary>
         private Rectangle ScrollingBand()
         {
-            Cell left = string.IsNullOrEmpty(FreezeLeftCellName) ? null : template.Row.Cells[FreezeLeftCellName];
-            Cell right = string.IsNullOrEmpty(FreezeRightCellName) ? null : template.Row.Cells[FreezeRightCellName];
+            Cell left = FreezeCell(FreezeLeftCellName), right = FreezeCell(FreezeRightCellName);
             int from = left == null ? 0 : left.Location.X + left.Size.Width;
             int to = right == null ? ViewWidth : right.Location.X + ViewWidth - TemplateWidth;
             return new Rectangle(from, 0, Math.Max(0, to - from), ClientSize.Height);
@@ -405,6 +405,7 @@ namespace GrapeCity.Win.MultiRow
 
         private Cell CellAt(Point p, out Rectangle bounds)
         {
+            bool outsideBand = hScrollBar.Visible && !ScrollingBand().Contains(p);
             foreach (KeyValuePair<Section, Point> s in VisibleSections().Reverse())
             {
                 if (s.Key is Row && !RowsArea.Contains(p)) continue;
@@ -412,7 +413,7 @@ namespace GrapeCity.Win.MultiRow
                 foreach (Cell cell in s.Key.Cells.Reverse())
                 {
                     bounds = CellBounds(cell, s.Value);
-                    if (hScrollBar.Visible && Frozen(cell) == 0 && !ScrollingBand().Contains(p)) continue;
+                    if (outsideBand && Frozen(cell) == 0) continue;
                     if (!IsHidden(cell) && bounds.Contains(p)) return cell;
                 }
             }
@@ -452,8 +453,7 @@ namespace GrapeCity.Win.MultiRow
         internal bool IsSelected(Cell cell)
         {
             if (currentCellPosition.IsEmpty || viewMode == ViewMode.Display) return false;
-            if (!(cell.Section is Row row)) return PositionOf(cell).Equals(currentCellPosition);
-            if (viewMode == ViewMode.ListBox || viewMode == ViewMode.Row) return currentCellPosition.Scope == CellScope.Row && currentCellPosition.SectionIndex == row.Index;
+            if (cell.Section is Row row && (viewMode == ViewMode.ListBox || viewMode == ViewMode.Row)) return currentCellPosition.Scope == CellScope.Row && currentCellPosition.SectionIndex == row.Index;
             return PositionOf(cell).Equals(currentCellPosition);
         }
 
