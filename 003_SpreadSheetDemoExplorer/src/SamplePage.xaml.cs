@@ -104,7 +104,7 @@ namespace SpreadSheetDemoExplorer
 			foreach (object obj in tree.Items)
 			{
 				var childItem = tree.ItemContainerGenerator.ContainerFromItem(obj) as C1TreeViewItem;
-				if (childItem.HasItems)
+				if (childItem != null && childItem.HasItems)
 				{
 					item = FindItem(childItem, feature);
 					if (item != null)

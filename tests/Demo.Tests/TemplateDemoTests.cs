@@ -206,7 +206,7 @@ namespace Demo.Tests
             {
                 ColumnHeaderCell byDefault = Header(host, "Sort by default");
                 Choose(host, byDefault, "Sort Descending");
-                Assert.Equal(new object[] { "Tokyo Data", "Sendai Soft", "Osaka Systems", "GrapeTech" }, host.Grid.Rows.Select(r => r.Cells["CompanyName"].Value));
+                Assert.Equal(new object[] { "Tokyo Data", "Osaka Systems", "Sendai Soft", "GrapeTech" }, host.Grid.Rows.Select(r => r.Cells["CompanyName"].Value));
                 Choose(host, byDefault, "Sort Ascending");
                 Assert.Equal("GrapeTech", host.Grid[0, 1].Value);
             }

@@ -126,11 +126,11 @@ namespace Demo.Appearance
                     break;
                 case Office2007Style.Blue:
                     headerCell.Style.Border =
-                      new Border(LineStyle.Thin, Color.FromArgb(144, 145, 146));
+                      new Border(LineStyle.Thin, Color.FromArgb(158, 182, 206));
                     break;
                 case Office2007Style.Silver:
                     headerCell.Style.Border =
-                      new Border(LineStyle.Thin, Color.FromArgb(158, 182, 206));
+                      new Border(LineStyle.Thin, Color.FromArgb(144, 145, 146));
                     break;
                 default:
                     headerCell.Style.Border =

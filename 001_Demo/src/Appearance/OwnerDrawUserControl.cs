@@ -38,8 +38,7 @@ namespace Demo.Appearance
 
             // Freeze left column with a special border.
             gcMultiRow1.FreezeLeftCellName = "rowHeaderCell1";
-            // With a transparent colour, the dotted freeze line is not visible against the cells.
-            gcMultiRow1.FreezeLines = new FreezeLines(new GrapeCity.Win.MultiRow.Line(LineStyle.MediumDotted, Color.Transparent));
+            gcMultiRow1.FreezeLines = new FreezeLines(new GrapeCity.Win.MultiRow.Line(LineStyle.MediumDotted, Color.Black));
 
             // Prohibit user to add new rows.
             gcMultiRow1.AllowUserToAddRows = false;

@@ -78,7 +78,7 @@ namespace Demo.Behavior
 			headerDropDownList1.Items.Add( dropDownSortItem1 );
 			headerDropDownList1.Items.Add( dropDownSortItem2 );
 			this.defaultSortColumnHeaderCell.DropDownList = headerDropDownList1;
-			this.defaultSortColumnHeaderCell.FilterCellIndex = 1;
+			this.defaultSortColumnHeaderCell.FilterCellIndex = 0;
 			this.defaultSortColumnHeaderCell.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.defaultSortColumnHeaderCell.Location = new System.Drawing.Point( 0, 0 );
 			this.defaultSortColumnHeaderCell.Name = "defaultSortColumnHeaderCell";

@@ -84,6 +84,7 @@ namespace Demo.Cells {
             GrapeCity.Win.MultiRow.Border border23 = new GrapeCity.Win.MultiRow.Border();
             GrapeCity.Win.MultiRow.CellStyle cellStyle25 = new GrapeCity.Win.MultiRow.CellStyle();
             GrapeCity.Win.MultiRow.Border border24 = new GrapeCity.Win.MultiRow.Border();
+            this.columnHeaderSection1 = new GrapeCity.Win.MultiRow.ColumnHeaderSection();
             this.labelCell21 = new GrapeCity.Win.MultiRow.LabelCell();
             this.buttonCell1 = new GrapeCity.Win.MultiRow.ButtonCell();
             this.checkBoxCell1 = new GrapeCity.Win.MultiRow.CheckBoxCell();
@@ -188,6 +189,12 @@ namespace Demo.Cells {
             this.labelCell21.Style = cellStyle1;
             this.labelCell21.TabIndex = 0;
             this.labelCell21.Value = "Common Cells";
+            this.columnHeaderSection1.Cells.Add(this.labelCell21);
+            this.columnHeaderSection1.Height = 42;
+            this.columnHeaderSection1.Name = "columnHeaderSection1";
+            this.columnHeaderSection1.Width = 646;
+            this.ColumnHeaders.AddRange(new GrapeCity.Win.MultiRow.ColumnHeaderSection[] {
+            this.columnHeaderSection1});
             this.buttonCell1.Location = new System.Drawing.Point(173, 60);
             this.buttonCell1.Name = "buttonCell1";
             this.buttonCell1.Size = new System.Drawing.Size(150, 30);
@@ -726,6 +733,7 @@ namespace Demo.Cells {
         private GrapeCity.Win.MultiRow.SummaryCell summaryCell1;
         private GrapeCity.Win.MultiRow.TextBoxCell textBoxCell1;
         private GrapeCity.Win.MultiRow.TrackBarCell trackBarCell1;
+        private GrapeCity.Win.MultiRow.ColumnHeaderSection columnHeaderSection1;
         private GrapeCity.Win.MultiRow.LabelCell labelCell21;
         private System.Windows.Forms.ColorDialog colorDialog1;
         private GrapeCity.Win.MultiRow.RowHeaderCell rowHeaderCell2;

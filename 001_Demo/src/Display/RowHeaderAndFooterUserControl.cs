@@ -44,7 +44,7 @@ namespace Demo.Display
                 // Line style.
                 GrapeCity.Win.MultiRow.LineStyle.Double,
                 // Drawing color.
-                System.Drawing.Color.Transparent
+                System.Drawing.Color.Black
                 ));
 
             // Filling runs last, after the template and data source are set, so rows arrive into

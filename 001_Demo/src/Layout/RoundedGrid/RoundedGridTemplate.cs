@@ -532,7 +532,7 @@ namespace Demo.Layout.RoundedGrid
             this.summaryCell1.Calculation = Expression1;
             this.summaryCell1.Location = new System.Drawing.Point(633, 0);
             this.summaryCell1.Name = "summaryCell1";
-            this.summaryCell1.ReadOnly = false;
+            this.summaryCell1.ReadOnly = true;
             this.summaryCell1.Size = new System.Drawing.Size(78, 30);
             NamedCellStyle7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(231)))), ((int)(((byte)(240)))));
             NamedCellStyle7.ImeMode = System.Windows.Forms.ImeMode.Off;
