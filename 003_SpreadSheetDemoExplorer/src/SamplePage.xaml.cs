@@ -53,7 +53,7 @@ namespace SpreadSheetDemoExplorer
 
 					// The item's position is mapped into the scroll viewer's coordinates and
 					// shifted by the current offsets, so the bounds are in scrolled-content space.
-					var treeItemLoaction = rdFeatureItem.TransformToVisual((UIElement)scrollviewer).Transform(new Point(scrollviewer.HorizontalOffset, scrollviewer.VerticalOffset));
+					var treeItemLoaction = rdFeatureItem.TransformToVisual(scrollviewer).Transform(new Point(scrollviewer.HorizontalOffset, scrollviewer.VerticalOffset));
 					var itemBounds = new Rect(treeItemLoaction, new Point(treeItemLoaction.X + rdFeatureItem.ActualWidth, treeItemLoaction.Y + rdFeatureItem.ActualHeight));
 
 					// The view scrolls only as far as needed: up to the item's top if it sits

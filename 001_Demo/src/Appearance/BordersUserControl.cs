@@ -85,7 +85,7 @@ namespace Demo.Appearance {
                 // The edit targets the template's row section, not the displayed row, so the new
                 // border becomes part of the template; the null check covers a template lacking
                 // this cell.
-                var cell = ((Section)this.gcMultiRow1.Template.Row).Cells["experimentCell"];
+                var cell = this.gcMultiRow1.Template.Row.Cells["experimentCell"];
                 if (cell != null) {
                     // The editor gets a provider that returns null for every service; a null or
                     // non-border result leaves the current border unchanged.

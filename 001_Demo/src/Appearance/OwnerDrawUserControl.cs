@@ -153,7 +153,7 @@ namespace Demo.Appearance
                 | TextFormatFlags.PreserveGraphicsClipping
                 | TextFormatFlags.PreserveGraphicsTranslateTransform);
             // Calculate the size of text.
-            SizeF textSize = (SizeF)TextRenderer.MeasureText(Convert.ToString(e.Value), zoomedFont);
+            SizeF textSize = TextRenderer.MeasureText(Convert.ToString(e.Value), zoomedFont);
             // Get pen of box border.
             using (var pen = new Pen(Color.Black))
             {
@@ -203,7 +203,7 @@ namespace Demo.Appearance
                 | TextFormatFlags.PreserveGraphicsClipping
                 | TextFormatFlags.PreserveGraphicsTranslateTransform);
             // Calculate the size of text.
-            SizeF textSize = (SizeF)TextRenderer.MeasureText(Convert.ToString(e.Value), zoomedFont);
+            SizeF textSize = TextRenderer.MeasureText(Convert.ToString(e.Value), zoomedFont);
             // Calculate the offset to the bottom of the text.
             int offset = e.CellBounds.Y + (int)(e.CellBounds.Height + textSize.Height) / 2;
             // Get pen of underline.

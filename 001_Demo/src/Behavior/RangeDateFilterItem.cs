@@ -9,7 +9,7 @@ namespace Demo.Behavior {
     /// Keeps dates in a fixed five-year span from the start date, with both ends included.
     /// </summary>
     class RangeDateFilterItem:DropDownCustomFilterItem {
-        public RangeDateFilterItem( DateTime filterValue):base((object) filterValue) {
+        public RangeDateFilterItem( DateTime filterValue):base(filterValue) {
         }
 
         public override string Text {
@@ -17,7 +17,7 @@ namespace Demo.Behavior {
                 System.DateTime dt = (DateTime)FilterValue;
                 // For a start of 2000-01-01 this shows that date, "to", and 2005-01-01 in the
                 // short date format.
-                return dt.ToString("d")+ "to"+((DateTime)FilterValue).AddYears(5).ToString("d");
+                return dt.ToString("d")+ "to"+dt.AddYears(5).ToString("d");
             }
             set {
             }

@@ -37,7 +37,7 @@ namespace FarPoint.Mvc.Spread
             {
                 // No controller context is passed; the new grid is bound to the current view
                 // context only.
-                control = new FpSpread(id, sheetCount, (ControllerContext)null, html.ViewContext, false, true);
+                control = new FpSpread(id, sheetCount, null, html.ViewContext, false, true);
 
                 var sd = html.ViewContext.ViewData.SpreadViewData();
 
