@@ -27,7 +27,6 @@ namespace SpreadSheetDemoExplorer
 
 		protected override void OnNavigatedTo(System.Windows.Navigation.NavigationEventArgs e)
 		{
-			var source = NavigationService.CurrentSource;
 		}
 
 		/// <summary>
@@ -114,7 +113,6 @@ namespace SpreadSheetDemoExplorer
 						else
 						{
 							ControlDescription description = enumerator.Current;
-							var icon = enumerator.Current.Icon;
 							var tile = new TileControl()
 							{
 								Tag = description,

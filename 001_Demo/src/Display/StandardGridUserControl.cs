@@ -95,7 +95,6 @@ namespace Demo.Display
             template.ColumnHeadersDefaultHeaderCellStyle.Font = new System.Drawing.Font("Meiryo", 9.0f);
             template.RowsDefaultHeaderCellStyle.Font = new System.Drawing.Font("Meiryo", 9.0f);
 
-            GrapeCity.Win.MultiRow.RowTemplate row = template.Row;
             GrapeCity.Win.MultiRow.ColumnHeaderSection col = template.ColumnHeaders[0];
             col.Height = 25;
             // Header cells 0 to 7 follow the order cells were added to cellList, so renaming or
@@ -156,8 +155,7 @@ namespace Demo.Display
                 tempCellList.Add(cell.Clone() as GrapeCity.Win.MultiRow.Cell);
             }
 
-            System.Collections.Generic.IEnumerable<GrapeCity.Win.MultiRow.Cell> tempCells = tempCellList;
-            return tempCells;
+            return tempCellList;
         }
 
         #endregion

@@ -61,7 +61,6 @@ namespace Demo.Behavior.SelectableFilter
                     // Adding 1 keeps the marker character in the group label, so the parent node
                     // reads up to and including the marker.
                     state = address.Substring(0, cityIndex + 1);
-                    cities = new Dictionary<string, string>();
                     if (!dict.ContainsKey(state))
                     {
                         dict[state] = new Dictionary<string, string>();

@@ -51,13 +51,11 @@ namespace Demo.Behavior.SelectableFilter
                     // The cast is valid because of the type check just above. Entries whose value
                     // is not a date get no node at all.
                     dt = (DateTime)entry.FormattedValue;
-                    years = null;
                     if (!dict.ContainsKey(dt.Year))
                     {
                         dict[dt.Year] = new Dictionary<int, Dictionary<int, DateTime>>();
                     }
                     years = dict[dt.Year];
-                    months = null;
                     if (!years.ContainsKey(dt.Month))
                     {
                         years[dt.Month] = new Dictionary<int, DateTime>();
