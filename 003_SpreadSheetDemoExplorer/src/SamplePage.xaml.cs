@@ -25,25 +25,25 @@ namespace SpreadSheetDemoExplorer
 		{
 			// The feature is matched by the exact original string of its link, so the URI used to
 			// navigate must be spelled the same way as the feature's Link.
-			var rdFeature = MainViewModel.Instance.Features.FirstOrDefault(f => f.Link.OriginalString == e.Uri.OriginalString);
-			this.Title = CONTROL_NAME + " - " + rdFeature.Name;
+			var feature = MainViewModel.Instance.Features.FirstOrDefault(f => f.Link.OriginalString == e.Uri.OriginalString);
+			this.Title = CONTROL_NAME + " - " + feature.Name;
 
 			// Each insert goes to index 0, so the editors end up in reverse order: the corner
 			// radius editor first, then the image source editor, then the numeric editor.
 			properties.AvailableEditors.Insert(0, new NumericEditor());
 			properties.AvailableEditors.Insert(0, new ReadOnlyImageSourceEditor());
 			properties.AvailableEditors.Insert(0, new CornerRadiusEditor());
-			LoadCollection(properties.PropertyAttributes, rdFeature.Properties);
-			this.DataContext = rdFeature;
+			LoadCollection(properties.PropertyAttributes, feature.Properties);
+			this.DataContext = feature;
 
 			// The tree has to lay out first, or the item containers that FindItem looks up will
 			// not exist yet.
 			tree.UpdateLayout();
 
-			var rdFeatureItem = FindItem(tree, rdFeature);
-			if (rdFeatureItem != null)
+			var featureItem = FindItem(tree, feature);
+			if (featureItem != null)
 			{
-				rdFeatureItem.IsSelected = true;
+				featureItem.IsSelected = true;
 
 				IList<DependencyObject> scrollers = new List<DependencyObject>();
 				VTreeHelper.GetChildrenOfType(tree, typeof(ScrollViewer), ref scrollers);
@@ -53,8 +53,8 @@ namespace SpreadSheetDemoExplorer
 
 					// The item's position is mapped into the scroll viewer's coordinates and
 					// shifted by the current offsets, so the bounds are in scrolled-content space.
-					var treeItemLoaction = rdFeatureItem.TransformToVisual(scrollviewer).Transform(new Point(scrollviewer.HorizontalOffset, scrollviewer.VerticalOffset));
-					var itemBounds = new Rect(treeItemLoaction, new Point(treeItemLoaction.X + rdFeatureItem.ActualWidth, treeItemLoaction.Y + rdFeatureItem.ActualHeight));
+					var treeItemLoaction = featureItem.TransformToVisual(scrollviewer).Transform(new Point(scrollviewer.HorizontalOffset, scrollviewer.VerticalOffset));
+					var itemBounds = new Rect(treeItemLoaction, new Point(treeItemLoaction.X + featureItem.ActualWidth, treeItemLoaction.Y + featureItem.ActualHeight));
 
 					// The view scrolls only as far as needed: up to the item's top if it sits
 					// above the viewport, or down so its bottom edge meets the viewport's bottom.

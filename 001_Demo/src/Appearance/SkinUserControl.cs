@@ -56,13 +56,13 @@ namespace Demo.Appearance
 
             #region Change the common cell style in the NamedCellStyle.
             ///--- This style is used to define the template from designer.
-            var NSH = new NamedCellStyle(HeaderCellStyleName);
-            var NSRC = new NamedCellStyle(RowCellStyleName);
+            var headerNamedStyle = new NamedCellStyle(HeaderCellStyleName);
+            var rowCellNamedStyle = new NamedCellStyle(RowCellStyleName);
 
             ///--- Set or register the header and detail cell to the default style in the NamedCellStyle.
-            template.Row["rowHeaderCell1"].Style = NSH;
-            template.ColumnHeadersDefaultHeaderCellStyle = NSH;
-            template.Row.DefaultCellStyle = NSRC;
+            template.Row["rowHeaderCell1"].Style = headerNamedStyle;
+            template.ColumnHeadersDefaultHeaderCellStyle = headerNamedStyle;
+            template.Row.DefaultCellStyle = rowCellNamedStyle;
             #endregion
 
 

@@ -146,21 +146,21 @@ namespace Demo.Layout.ShakaiHoken
         private string CreateTypeData()
         {
             // Create a table and add columns.
-            DataTable dtEmp = new DataTable("Type table");
+            DataTable dtType = new DataTable("Type table");
             // TypeCode is int to match the int Classification column; a type mismatch would
             // prevent values from resolving to names.
-            dtEmp.Columns.Add(new DataColumn("TypeCode", typeof(int)));
-            dtEmp.Columns.Add(new DataColumn("TypeName", typeof(string)));
+            dtType.Columns.Add(new DataColumn("TypeCode", typeof(int)));
+            dtType.Columns.Add(new DataColumn("TypeName", typeof(string)));
             
             // Add rows to the table.
-            dtEmp.BeginLoadData();
-            dtEmp.LoadDataRow(new object[] { 1, "First insured person" }, true);
-            dtEmp.LoadDataRow(new object[] { 2, "Second insured person" }, true);
-            dtEmp.LoadDataRow(new object[] { 3, "Third insured person" }, true);
-            dtEmp.EndLoadData();
+            dtType.BeginLoadData();
+            dtType.LoadDataRow(new object[] { 1, "First insured person" }, true);
+            dtType.LoadDataRow(new object[] { 2, "Second insured person" }, true);
+            dtType.LoadDataRow(new object[] { 3, "Third insured person" }, true);
+            dtType.EndLoadData();
 
-            _ShakaiHokenSample.Tables.Add(dtEmp);
-            return dtEmp.TableName;
+            _ShakaiHokenSample.Tables.Add(dtType);
+            return dtType.TableName;
         }
         #endregion
     }
